@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class LoadedAudioClip 
+{
+	public AudioClip clip;
+	public float importVolume = 0;
+}
