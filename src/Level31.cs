@@ -55,10 +55,10 @@ public class Level31 : LevelBase31 {
 			lList[g].dragPriority = true;
 		}
 
-		camBottom.cameraType = HPCamera.CameraType.LookX100;
-		camBottomLeft.cameraType = HPCamera.CameraType.LookX50;
-		camMain.cameraType = HPCamera.CameraType.LookX50;
-		camBottomRight.cameraType = HPCamera.CameraType.LookX50;
+		camBottom.cameraType = CameraType.LookX100;
+		camBottomLeft.cameraType = CameraType.LookX50;
+		camMain.cameraType = CameraType.LookX50;
+		camBottomRight.cameraType = CameraType.LookX50;
 
 		hotspots4 = regularHotspots(4);
 

@@ -9,8 +9,6 @@
  */
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.Animations;
-
 /// <summary>
 /// Every member is static, so there is one set of elements per run, shared by all code that names
 /// LevelBase17. Nothing here needs an instance, and each call to initLevel overwrites the whole

@@ -10,12 +10,8 @@
  * value and each array is null.
  */
 using UnityEngine;
-using UnityEngine.Advertisements;
-using UnityEngine.Analytics;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using UnityEngine.Audio;
-
 /// <summary>
 /// Derives from LevelBase but adds no instance members; all of its fields and its one method are
 /// static, so one set of element references is shared by every caller in the process.

@@ -11,9 +11,6 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using UnityEngine.Purchasing;
-using UnityEngine.Analytics;
-
 /// <summary>
 /// Holds only static state. Every field and array belongs to the type rather than to an instance,
 /// so all code that reads LevelBase27 sees the same values. A later call to initLevel overwrites

@@ -8,11 +8,7 @@
  * field values current at that moment.
  */
 using UnityEngine;
-using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using UnityEngine.Video;
-
-
 /// <summary>
 /// Declares only static members, so nothing in this class depends on an instance of LevelBase33.
 /// Each static field stays at its default until initLevel assigns it, and keeps that value until

@@ -9,8 +9,6 @@
  */
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.Rendering;
-
 /// <summary>
 /// Every member is static, so callers use the class without creating an instance and all of them
 /// share one set of references.

@@ -7,8 +7,6 @@
  * Every array lists its members in ascending order of their numeric suffix, whatever order they
  * were registered in, so in most of them index i holds the member numbered i + 1.
  */
-using Valdanor;
-
 /// <summary>
 /// All members are static, so the whole process shares one set of looked-up objects and no instance
 /// state is involved. A second call to initLevel overwrites every field and replaces every array

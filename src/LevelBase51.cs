@@ -7,9 +7,6 @@
  * by the number in their names, not in the order they were registered.
  */
 using UnityEngine;
-using Tortator;
-using EasyMovement;
-
 /// <summary>
 /// Declares only static members, so callers reach every handle through the type name LevelBase51
 /// and need no instance of the class.

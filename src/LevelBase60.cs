@@ -8,9 +8,6 @@
  * reads a field or a list.
  */
 using UnityEngine;
-using Normetix.Series;
-using Normetix.LBIntercom;
-
 /// <summary>
 /// Holds only static state: every field is a public static Element or Element array, and the only
 /// method is static, so each field has one shared value for the whole program. Any code may assign

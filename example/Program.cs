@@ -1,0 +1,66 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using UnityEngine;
+
+// The host's part that Unity plays: start the game on a level, run its frames, put the pointer on
+// the named elements and print what the level's own state shows after each.
+//   dotnet run --project example -- 41 Empty.doorEntrance@0,-500 bridgeZoom
+// A token is an element's path (a click on it), path@dx,dy (a drag from it by pixels, y up),
+// item:N (select inventory slot N) or back (leave the current camera).
+public static class Program
+{
+    public static void Main(string[] args)
+    {
+        GameEngine.start(int.Parse(args[0]));
+        frames(5);
+        foreach (var token in args.Skip(1))
+        {
+            Console.WriteLine("> " + token);
+            if (token == "back") CameraControls.popCamera();
+            else if (token.StartsWith("item:")) CameraControls.selectedItemIndex = int.Parse(token.Substring(5));
+            else press(token);
+            frames(60);
+            print();
+        }
+    }
+
+    static void frames(int count)
+    {
+        for (int i = 0; i < count; i++) Host.Frame(1 / 30f);
+    }
+
+    static void press(string token)
+    {
+        var parts = token.Split('@');
+        Element e;
+        if (!CameraControls.elements.TryGetValue(parts[0], out e))
+        {
+            Console.WriteLine("  no element " + parts[0]);
+            return;
+        }
+        Vector2 from = Camera.main.WorldToScreenPoint(e.gameObject.transform.position);
+        Vector2 by = Vector2.zero;
+        if (parts.Length > 1)
+        {
+            var d = parts[1].Split(',').Select(v => float.Parse(v, CultureInfo.InvariantCulture)).ToArray();
+            by = new Vector2(d[0], d[1]);
+        }
+        for (int i = 0; i <= 10; i++)
+        {
+            Input.SetPointer(from + by * (i / 10f), true);
+            frames(1);
+        }
+        Input.SetPointer(from + by, false);
+        frames(1);
+    }
+
+    static void print()
+    {
+        foreach (var e in CameraControls.elements.Values.Where(e => e.current != 0 || e.commited != 0 || e.stamped))
+            Console.WriteLine("  {0}: current {1:0.##} commited {2:0.##}{3}", e.path, e.current, e.commited, e.stamped ? " stamped" : "");
+        Console.WriteLine("  quests solved: " + string.Join(", ", LevelBase.quests.Where(q => q.Value).Select(q => q.Key)));
+        Console.WriteLine("  inventory: " + string.Join(", ", CameraControls.inventory.Select(i => i == null ? "-" : i.sceneItem.path)));
+        Console.WriteLine("  camera: " + CameraControls.getCurrentCamera() + (CameraControls.finished ? " (level finished)" : ""));
+    }
+}

@@ -1,0 +1,6 @@
+// How the first camera of a level comes in.
+public enum FirstCameraMode
+{
+    None,
+    Spin180
+}

@@ -1,0 +1,4 @@
+// Named by the scene tables' `using static` lines; nothing in them is called.
+public static class GameEvent
+{
+}

@@ -1,0 +1,67 @@
+using System;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+// Plays levels as the game's start joins them: GameEngine loads the scene and feeds pointer input.
+public static class Play
+{
+    public static void Start(int level)
+    {
+        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "game-tests-" + Environment.ProcessId));
+        if (File.Exists(GameEngine.savePath)) File.Delete(GameEngine.savePath);
+        GameEngine.start(level);
+        Frames(2);
+    }
+
+    public static void Frames(int n)
+    {
+        for (int i = 0; i < n; i++) Host.Frame(1 / 30f);
+    }
+
+    // Presses on an element, drags by (dx, dy) pixels, releases.
+    public static void Press(Element e, float dx = 0, float dy = 0)
+    {
+        Vector2 from = Camera.main.WorldToScreenPoint(e.gameObject.transform.position);
+        for (int i = 0; i <= 10; i++)
+        {
+            Input.SetPointer(from + new Vector2(dx, dy) * (i / 10f), true);
+            Frames(1);
+        }
+        Input.SetPointer(from + new Vector2(dx, dy), false);
+        Frames(1);
+    }
+}
+
+[CollectionDefinition("Game", DisableParallelization = true)]
+public class GameCollection { }
+
+[Collection("Game")]
+public class Level41Tests
+{
+    [Fact]
+    public void Level41PlaysFromItsStart()
+    {
+        Play.Start(41);
+        Assert.Same(LevelBase41.camDoor1, CameraControls.getCurrentCamera());
+
+        Play.Press(LevelBase41.doorEntrance, 0, -500);
+        Play.Frames(40);
+        Assert.True(LevelBase.quests["LowerTheGate"]);
+        Assert.Equal(1, LevelBase41.doorEntrance.current);
+
+        Play.Press(LevelBase41.bridgeZoom);
+        Assert.Same(LevelBase41.camBeforeBridge, CameraControls.getCurrentCamera());
+
+        Play.Press(LevelBase41.item_portalKey);
+        Assert.True(LevelBase.quests["GetKey"]);
+        Assert.NotNull(CameraControls.inventory[0]);
+
+        CameraControls.selectedItemIndex = 0;
+        Play.Press(LevelBase41.portalKeyHit);
+        Assert.True(LevelBase.quests["UseKey"]);
+        Assert.Null(CameraControls.inventory[0]);
+        Assert.True(LevelBase41.item_portalKeyPlaced.visible);
+    }
+}
