@@ -6,12 +6,14 @@ using UnityEngine;
 // The host's part that Unity plays: start the game on a level, run its frames, put the pointer on
 // the named elements and print what the level's own state shows after each.
 //   dotnet run --project example -- 41 Empty.doorEntrance@0,-500 bridgeZoom
+//   dotnet run --project example -- secret 7 10 12    (the secret-puzzle screen, those toggles on)
 // A token is an element's path (a click on it), path@dx,dy (a drag from it by pixels, y up),
 // item:N (select inventory slot N) or back (leave the current camera).
 public static class Program
 {
     public static void Main(string[] args)
     {
+        if (args[0] == "secret") { secret(args.Skip(1).Select(int.Parse).ToArray()); return; }
         GameEngine.start(int.Parse(args[0]));
         frames(5);
         foreach (var token in args.Skip(1))
@@ -23,6 +25,21 @@ public static class Program
             frames(60);
             print();
         }
+    }
+
+    // The secret-puzzle screen as its scene holds it: 36 toggles, an overlay and a loading screen.
+    static void secret(int[] on)
+    {
+        var screen = new GameObject("SecretPuzzle").AddComponent<Faraway2SecretPuzzle>();
+        screen.buttons = Enumerable.Range(0, 36).Select(i => new GameObject("toggle" + i)).ToArray();
+        foreach (int i in on) screen.buttons[i].GetComponent<UnityEngine.UI.Toggle>().isOn = true;
+        screen.screenOverlay = new GameObject("overlay");
+        screen.screenLoading = new GameObject("loading");
+        frames(40);
+        screen.ButtonClicked();
+        frames(30);
+        string scene = UnityEngine.SceneManagement.SceneManager.GetActiveScene().name;
+        Console.WriteLine("scene loaded: " + (scene ?? "none"));
     }
 
     static void frames(int count)

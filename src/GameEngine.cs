@@ -63,6 +63,7 @@ public class GameEngine : MonoBehaviour
         pressed = dragging = false;
         finishTime = -1;
         AudioLib.load();
+        AudioPlayer.soundtrack = AudioPlayer.play2D(new Sound(new[] { AudioLib.gameSoundtrack1, AudioLib.gameSoundtrack2, AudioLib.gameSoundtrack3 }, true));
         InGameUI.init();
 
         var table = levelClass("LevelBase" + number);
