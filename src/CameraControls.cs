@@ -79,6 +79,7 @@ public static class CameraControls
             gameObject = GameObject.Find(path.Replace('.', '/')),
         };
         if (dot >= 0) elements.TryGetValue(path.Substring(0, dot), out e.parent);
+        e.originalLocalScale = e.gameObject.transform.localScale;
         elements[path] = e;
         elementsByObject[e.gameObject] = e;
         return e;

@@ -30,6 +30,7 @@ public class Element
     public float animationSpeed;
     public float animationDelay;
     public float animateMaterialTo;
+    public float direction;  // the speed of the last stamp, whose sign the next stamp may turn
 
     public CameraType cameraType = CameraType.LookX50;
     public Element cameraCrane;
@@ -44,6 +45,8 @@ public class Element
 
     public Element laserHit;
     public float laserMaxLength;
+    public bool invalidateLaser;  // a laser target: the lasers find their hits again every frame
+    public Vector3 originalLocalScale;
 
     public bool visible
     {

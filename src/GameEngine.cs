@@ -124,6 +124,7 @@ public class GameEngine : MonoBehaviour
         }
 
         LevelBase.updateAnimations(Time.deltaTime);
+        if (CameraControls.elements.Values.Any(e => e.invalidateLaser)) CameraControls.invalidateLaserCache();
         send(InteractionEventType.Update);
 
         if (CameraControls.finished && finishTime < 0)

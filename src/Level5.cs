@@ -225,58 +225,58 @@ public class Level5 : LevelBase5 {
 		LevelBase.portalParticles.transform.SetParent (portalEnergy.gameObject.transform, false);
 		LevelBase.portalParticles.SetActive(false);
 
-		LevelBase.chestKey.visible = false;
-		LevelBase.portalEnergy.visible = false;
-		LevelBase.portal.usable = false;
-		LevelBase.note2.usable = false;
+		LevelBase5.chestKey.visible = false;
+		LevelBase5.portalEnergy.visible = false;
+		LevelBase5.portal.usable = false;
+		LevelBase5.note2.usable = false;
 
-		LevelBase.chestKey.soundActivate = new Sound(AudioLib.gateStoneInsert, false, 50, 70, 1.0f);
-		LevelBase.portal.soundLoop = new Sound(AudioLib.portalAmbience, true, 50, 70, 1.0f);
-		LevelBase.portalEnergy.soundActivate = new Sound(AudioLib.portalOpen, false, 50, 70, 1.0f);
-		foreach (Element element in LevelBase.gList) {
+		LevelBase5.chestKey.soundActivate = new Sound(AudioLib.gateStoneInsert, false, 50, 70, 1.0f);
+		LevelBase5.portal.soundLoop = new Sound(AudioLib.portalAmbience, true, 50, 70, 1.0f);
+		LevelBase5.portalEnergy.soundActivate = new Sound(AudioLib.portalOpen, false, 50, 70, 1.0f);
+		foreach (Element element in LevelBase5.gList) {
 			element.soundActivate = new Sound(AudioLib.stoneClick, false, 50, 70, 1.0f);
 		}
-		LevelBase.doorRight.soundSlide = new Sound(AudioLib.hugeStoneSlide, true, 50, 70, 1.0f);
-		LevelBase.bridgeOutside.soundSlide = new Sound(AudioLib.hugeStoneSlide, true, 50, 70, 1.0f);
-		foreach (Element element in LevelBase.bList) {
+		LevelBase5.doorRight.soundSlide = new Sound(AudioLib.hugeStoneSlide, true, 50, 70, 1.0f);
+		LevelBase5.bridgeOutside.soundSlide = new Sound(AudioLib.hugeStoneSlide, true, 50, 70, 1.0f);
+		foreach (Element element in LevelBase5.bList) {
 			element.soundSlide = new Sound(AudioLib.stoneSlide, true, 50, 70, 0.6f);
 		}
-		LevelBase.rotatingPillar.soundActivate = new Sound(AudioLib.stoneBlockWater, false, 70, 130, 1.0f);
-		LevelBase.leverOne.soundSlide = new Sound(AudioLib.lever, true, 50, 70, 0.6f);
-		LevelBase.leverTwo.soundSlide = new Sound(AudioLib.lever, true, 50, 70, 0.6f);
-		LevelBase.leverThree.soundSlide = new Sound(AudioLib.lever, true, 50, 70, 0.6f);
-		LevelBase.rightBridge_DoorR.soundSlide = new Sound(AudioLib.hugeStoneSlide, true, 50, 70, 1.0f);
-		LevelBase.leverFive.soundSlide = new Sound(AudioLib.stoneCaseSlide, true, 50, 70, 1.0f);
+		LevelBase5.rotatingPillar.soundActivate = new Sound(AudioLib.stoneBlockWater, false, 70, 130, 1.0f);
+		LevelBase5.leverOne.soundSlide = new Sound(AudioLib.lever, true, 50, 70, 0.6f);
+		LevelBase5.leverTwo.soundSlide = new Sound(AudioLib.lever, true, 50, 70, 0.6f);
+		LevelBase5.leverThree.soundSlide = new Sound(AudioLib.lever, true, 50, 70, 0.6f);
+		LevelBase5.rightBridge_DoorR.soundSlide = new Sound(AudioLib.hugeStoneSlide, true, 50, 70, 1.0f);
+		LevelBase5.leverFive.soundSlide = new Sound(AudioLib.stoneCaseSlide, true, 50, 70, 1.0f);
 
-		foreach (Element element in LevelBase.item_bpList) {
+		foreach (Element element in LevelBase5.item_bpList) {
 			element.soundActivate = new Sound(AudioLib.stoneScrew, false, 50, 70, 1.0f);
 		}
 
-		LevelBase.upBridge.soundSlide = new Sound (AudioLib.hugeStoneSlide, true, 50, 120, 1.0f);
-		LevelBase.keyCoverLid.soundSlide = new Sound (AudioLib.stoneCaseSlide, true, 50, 70, 1.0f);
-		LevelBase.note2coverLid.soundSlide = new Sound (AudioLib.stoneSlide, true, 50, 70, 1.0f);
-		LevelBase.note2Lever.soundSlide = new Sound (AudioLib.stoneSlide, true, 50, 70, 1.0f);
+		LevelBase5.upBridge.soundSlide = new Sound (AudioLib.hugeStoneSlide, true, 50, 120, 1.0f);
+		LevelBase5.keyCoverLid.soundSlide = new Sound (AudioLib.stoneCaseSlide, true, 50, 70, 1.0f);
+		LevelBase5.note2coverLid.soundSlide = new Sound (AudioLib.stoneSlide, true, 50, 70, 1.0f);
+		LevelBase5.note2Lever.soundSlide = new Sound (AudioLib.stoneSlide, true, 50, 70, 1.0f);
 		flap.soundSlide = new Sound (AudioLib.stoneCaseSlide, 0.5f);
 
 		// Each pair gives the sound played while moving between two cameras; the first pair has a
 		// null source camera.
 		LevelBase.initMovementSounds (new CameraPairSound[] {
-			new CameraPairSound(null, LevelBase.camMain, new Sound(AudioLib.sandStoneWalk, true, 50, 70, 1.0f)),
-			new CameraPairSound(LevelBase.camMain, LevelBase.camMachine3, new Sound(AudioLib.sandStoneRun, true, 50, 70, 1.0f)),
-			new CameraPairSound(LevelBase.camMain, LevelBase.camBridge, new Sound(AudioLib.sandStoneWalk, true, 50, 70, 1.0f)),
-			new CameraPairSound(LevelBase.camBridge, LevelBase.camEnter, new Sound(AudioLib.stoneRun, true, 50, 70, 1.0f)),
-			new CameraPairSound(LevelBase.camEnter, LevelBase.camPottery, new Sound(AudioLib.stoneWalk, true, 50, 70, 1.0f)),
-			new CameraPairSound(LevelBase.camEnter, LevelBase.camStairs, new Sound(AudioLib.stoneRun, true, 50, 70, 1.0f)),
-			new CameraPairSound(LevelBase.camStairs, LevelBase.camLeftTunnel, new Sound(AudioLib.stoneWalk, true, 50, 70, 1.0f)),
-			new CameraPairSound(LevelBase.camLeftTunnel, LevelBase.camLeftOut, new Sound(AudioLib.stoneRun, true, 50, 70, 1.0f)),
-			new CameraPairSound(LevelBase.camLeftOut, LevelBase.camLeftOutMachine, new Sound(AudioLib.stoneWalk, true, 50, 70, 1.0f)),
-			new CameraPairSound(LevelBase.camEnter, LevelBase.camTable, new Sound(AudioLib.stoneRun, true, 50, 70, 1.0f)),
-			new CameraPairSound(LevelBase.camEnter, LevelBase.camRightSide, new Sound(AudioLib.stoneRun, true, 50, 70, 1.0f)),
-			new CameraPairSound(LevelBase.camRightSide, LevelBase.camUp, new Sound(AudioLib.stoneRun, true, 50, 70, 1.0f)),
-			new CameraPairSound(LevelBase.camRightSide, LevelBase.camB4, new Sound(AudioLib.stoneWalk, true, 50, 70, 1.0f)),
-			new CameraPairSound(LevelBase.camUp, LevelBase.camTop, new Sound(AudioLib.stoneRun, true, 50, 70, 1.0f)),
-			new CameraPairSound(LevelBase.camRightSide, LevelBase.camOutRightSide, new Sound(AudioLib.stoneRun, true, 50, 70, 1.0f)),
-			new CameraPairSound(LevelBase.camTop, LevelBase.camChest, new Sound(AudioLib.stoneRun, true, 50, 70, 1.0f))
+			new CameraPairSound(null, LevelBase5.camMain, new Sound(AudioLib.sandStoneWalk, true, 50, 70, 1.0f)),
+			new CameraPairSound(LevelBase5.camMain, LevelBase5.camMachine3, new Sound(AudioLib.sandStoneRun, true, 50, 70, 1.0f)),
+			new CameraPairSound(LevelBase5.camMain, LevelBase5.camBridge, new Sound(AudioLib.sandStoneWalk, true, 50, 70, 1.0f)),
+			new CameraPairSound(LevelBase5.camBridge, LevelBase5.camEnter, new Sound(AudioLib.stoneRun, true, 50, 70, 1.0f)),
+			new CameraPairSound(LevelBase5.camEnter, LevelBase5.camPottery, new Sound(AudioLib.stoneWalk, true, 50, 70, 1.0f)),
+			new CameraPairSound(LevelBase5.camEnter, LevelBase5.camStairs, new Sound(AudioLib.stoneRun, true, 50, 70, 1.0f)),
+			new CameraPairSound(LevelBase5.camStairs, LevelBase5.camLeftTunnel, new Sound(AudioLib.stoneWalk, true, 50, 70, 1.0f)),
+			new CameraPairSound(LevelBase5.camLeftTunnel, LevelBase5.camLeftOut, new Sound(AudioLib.stoneRun, true, 50, 70, 1.0f)),
+			new CameraPairSound(LevelBase5.camLeftOut, LevelBase5.camLeftOutMachine, new Sound(AudioLib.stoneWalk, true, 50, 70, 1.0f)),
+			new CameraPairSound(LevelBase5.camEnter, LevelBase5.camTable, new Sound(AudioLib.stoneRun, true, 50, 70, 1.0f)),
+			new CameraPairSound(LevelBase5.camEnter, LevelBase5.camRightSide, new Sound(AudioLib.stoneRun, true, 50, 70, 1.0f)),
+			new CameraPairSound(LevelBase5.camRightSide, LevelBase5.camUp, new Sound(AudioLib.stoneRun, true, 50, 70, 1.0f)),
+			new CameraPairSound(LevelBase5.camRightSide, LevelBase5.camB4, new Sound(AudioLib.stoneWalk, true, 50, 70, 1.0f)),
+			new CameraPairSound(LevelBase5.camUp, LevelBase5.camTop, new Sound(AudioLib.stoneRun, true, 50, 70, 1.0f)),
+			new CameraPairSound(LevelBase5.camRightSide, LevelBase5.camOutRightSide, new Sound(AudioLib.stoneRun, true, 50, 70, 1.0f)),
+			new CameraPairSound(LevelBase5.camTop, LevelBase5.camChest, new Sound(AudioLib.stoneRun, true, 50, 70, 1.0f))
 		});
 
 		// The sand particles are looked up by name and stopped at once; they play only when the

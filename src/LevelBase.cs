@@ -13,6 +13,7 @@ public class LevelBase : MonoBehaviour
     public static Dictionary<string, bool> quests = new Dictionary<string, bool>();
     public static Type itemType;
     public static Element[] items = new Element[0];
+    public static Element[] itemAltObjects = new Element[0];
     public static ItemTransformOffset[] itemOffsets = new ItemTransformOffset[0];
     public static CameraPairSound[] movementSounds = new CameraPairSound[0];
 
@@ -56,6 +57,7 @@ public class LevelBase : MonoBehaviour
         itemType = type;
         itemOffsets = offsets;
         items = sceneItems;
+        itemAltObjects = new Element[sceneItems.Length];
         CameraControls.inventory = new CameraControls.InventoryItem[sceneItems.Length];
     }
 
@@ -89,6 +91,7 @@ public class LevelBase : MonoBehaviour
     {
         bool first = !e.stamped;
         e.stamped = true;
+        e.direction = speed;
         if (e.animating && Math.Sign(e.animationSpeed) == Math.Sign(speed)) return first;
         e.animating = true;
         e.animationSpeed = speed;

@@ -189,6 +189,7 @@ namespace UnityEngine
     public class Material : Object
     {
         readonly Dictionary<string, Vector2> offsets = new Dictionary<string, Vector2>();
+        readonly Dictionary<string, Color> colors = new Dictionary<string, Color>();
         public Color color = Color.white;
         public Shader shader;
         public Material() { }
@@ -196,12 +197,13 @@ namespace UnityEngine
         public Material(Material source) { shader = source.shader; color = source.color; }
         public void SetTextureOffset(string name, Vector2 offset) => offsets[name] = offset;
         public Vector2 GetTextureOffset(string name) => offsets.TryGetValue(name, out var v) ? v : Vector2.zero;
+        public void SetColor(string name, Color value) => colors[name] = value;
     }
 
     public static class RenderSettings
     {
         public static Color fogColor;
-        public static Material skybox;
+        public static Material skybox = new Material();
     }
 
     public class Renderer : Component
