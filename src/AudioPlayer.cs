@@ -21,7 +21,7 @@ public static class AudioPlayer
         var source = sound.source;
         var clip = sound.pick();
         source.clip = clip == null ? null : clip.clip;
-        source.volume = sound.volume * (clip == null ? 1 : clip.importVolume);
+        source.volume = sound.playedVolume = sound.volume * (clip == null ? 1 : clip.importVolume);
         source.pitch = sound.pitch;
         source.loop = sound.loop;
         source.spatialBlend = spatialBlend;

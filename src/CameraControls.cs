@@ -103,13 +103,13 @@ public static class CameraControls
 
     // Goes to a camera (through the via cameras, at a speed), which the player can go back from. The
     // view starts turned by lookAngle degrees, when one is given.
-    public static void pushCamera(Element cam, Element[] via = null, float speed = 1, bool recenter = true, bool movementSound = true, float lookAngle = float.NaN)
+    public static void pushCamera(Element cam, Element[] via = null, float snapSpeed = 1, bool recenter = true, bool movementSound = true, float lookAngle = float.NaN)
     {
-        pushCamera(cam, via, speed, recenter, movementSound, false, lookAngle);
+        pushCamera(cam, via, snapSpeed, recenter, movementSound, false, lookAngle);
     }
 
     // With limitStack, the player cannot go back from the new camera.
-    public static void pushCamera(Element cam, Element[] via, float speed, bool recenter, bool movementSound, bool limitStack, float lookAngle)
+    public static void pushCamera(Element cam, Element[] via, float speed, bool recenter, bool movementSound, bool limitStack, float lookAngle = float.NaN)
     {
         if (cam == getCurrentCamera()) return;
         playMovementSound(getCurrentCamera(), cam, movementSound);

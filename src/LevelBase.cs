@@ -68,6 +68,11 @@ public class LevelBase : MonoBehaviour
         return CameraControls.selectedItemIndex == itemId && itemId >= 0 && itemId < inventory.Length && inventory[itemId] != null;
     }
 
+    public static bool usingItem(uint itemId)
+    {
+        return usingItem((int)itemId);
+    }
+
     // SOUNDS
 
     public static void initMovementSounds(params CameraPairSound[] sounds)

@@ -10,6 +10,7 @@ public class Sound
     public float maxDistance = 70;
     public float volume = 1;
     public float pitch = 1;
+    public float playedVolume;  // the volume that it was last played at
 
     AudioSource playing;
 

@@ -184,13 +184,20 @@ namespace UnityEngine
 
     public class Texture : Object { }
 
-    public class RenderTexture : Texture { public void Release() { } }
+    public class RenderTexture : Texture
+    {
+        public int width, height, depth;
+        public RenderTexture(int width, int height, int depth) { this.width = width; this.height = height; this.depth = depth; }
+        public bool Create() => true;
+        public void Release() { }
+    }
 
     public class Material : Object
     {
         readonly Dictionary<string, Vector2> offsets = new Dictionary<string, Vector2>();
         readonly Dictionary<string, Color> colors = new Dictionary<string, Color>();
         public Color color = Color.white;
+        public Texture mainTexture;
         public Shader shader;
         public Material() { }
         public Material(Shader shader) { this.shader = shader; }
@@ -232,7 +239,7 @@ namespace UnityEngine
 
     public class ParticleSystem : Component
     {
-        public struct MainModule { public bool loop; public float simulationSpeed; }
+        public struct MainModule { public bool loop, prewarm; public float simulationSpeed; }
         public MainModule main;
         public bool isPlaying { get; private set; }
         public bool isEmitting { get; private set; }
