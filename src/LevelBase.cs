@@ -246,6 +246,11 @@ public class LevelBase : MonoBehaviour
         e.target = e.current = e.commited = hotspot.position;
     }
 
+    public static void showActionCamera(Element cam, float duration = 2, float delay = 0, float blend = 0.5f)
+    {
+        CameraControls.showActionCamera(cam, duration, delay, blend);
+    }
+
     // TIMERS (a timer holds the time it was started at, or -1 while it is not running)
 
     public static void stampTimer(ref float timer)

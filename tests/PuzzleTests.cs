@@ -172,3 +172,106 @@ public class PuzzleTests
         Assert.Equal(e[2].gameObject.transform.position, e[0].gameObject.transform.position);
     }
 }
+
+[Collection("Game")]
+public class LaserAndDragPuzzleTests
+{
+    public LaserAndDragPuzzleTests()
+    {
+        CameraControls.reset();
+        LevelBase.reset();
+    }
+
+    static void press(Action<InteractionEventType> process, params Element[] presses)
+    {
+        foreach (var e in presses)
+        {
+            e.focused = true;
+            process(InteractionEventType.Up);
+            e.focused = false;
+        }
+    }
+
+    [Fact]
+    public void LaserIsSolvedWhenAMovedMirrorTurnsTheBeamIntoTheEnd()
+    {
+        var W = LaserReflectionPuzzle.GridMark.Wall;
+        var P = LaserReflectionPuzzle.GridMark.Placable;
+        var F = P | LaserReflectionPuzzle.GridMark.Frozen;
+        var grid = new[] {
+            new[] { W, W, W, W, W },
+            new[] { W, P, P, P, W },
+            new[] { W, F, LaserReflectionPuzzle.GridMark.Start, P, W },
+            new[] { W, P, P, LaserReflectionPuzzle.GridMark.End, W },
+            new[] { W, W, W, W, W },
+        };
+        var cells = Enumerable.Range(0, 5).Select(r => Enumerable.Range(0, 5).Select(c => CameraControls.registerElement("cell" + r + c)).ToArray()).ToArray();
+        var tris = new[] { "tri1", "tri2", "tri3" }.Select(CameraControls.registerElement).ToArray();
+        var ice = CameraControls.registerElement("ice");
+        var D = LaserReflectionPuzzle.Direction.Down;
+        var L = LaserReflectionPuzzle.Direction.Left;
+        var R = LaserReflectionPuzzle.Direction.Right;
+        var swaps = new LaserReflectionPuzzle.SwapElement[5][];
+        for (int r = 0; r < 5; r++) swaps[r] = new LaserReflectionPuzzle.SwapElement[5];
+        swaps[1][1] = new LaserReflectionPuzzle.SwapElement(tris[0], D | R);
+        swaps[1][2] = new LaserReflectionPuzzle.SwapElement(tris[1], D | L);
+        swaps[1][3] = new LaserReflectionPuzzle.SwapElement(tris[2], LaserReflectionPuzzle.Direction.Up | R);
+        var positions = Enumerable.Range(0, 5).Select(r => new Vector3[5]).ToArray();
+        var puzzle = new LaserReflectionPuzzle(grid, swaps, cells, positions,
+            new LaserReflectionPuzzle.ShooterElement(2, 2, LaserReflectionPuzzle.Direction.Up),
+            new LaserReflectionPuzzle.ShooterElement(3, 3, L), false, new[] { ice });
+
+        puzzle.enablePuzzle(true, true);
+        Assert.False(puzzle.isSolved());
+        Assert.True(LevelBase.wasStamped(ice));
+
+        press(puzzle.process, cells[2][3], cells[1][3]);
+        puzzle.resetSelected();
+        press(puzzle.process, cells[3][1]);
+        Assert.False(puzzle.isSolved());
+
+        press(puzzle.process, cells[1][3], cells[3][1]);
+        Assert.True(puzzle.isSolved());
+        puzzle.enablePuzzle(false);
+        Assert.False(puzzle.isSolved());
+    }
+
+    [Fact]
+    public void DragMoverReachesEveryActivationAlongFreeCells()
+    {
+        var E = DragMovePuzzle.GridMark.Empty;
+        var W = DragMovePuzzle.GridMark.Wall;
+        var grid = new[] {
+            new[] { W, E, W, E },
+            new[] { W, DragMovePuzzle.GridMark.Placable, W, E },
+            new[] { E, E, E, E },
+        };
+        var places = Enumerable.Range(0, 3).Select(r => Enumerable.Range(0, 4).Select(c => CameraControls.registerElement("place" + r + c)).ToArray()).ToArray();
+        var mover = CameraControls.registerElement("mover");
+        var light1 = CameraControls.registerElement("light1");
+        var light2 = CameraControls.registerElement("light2");
+        var puzzle = new DragMovePuzzle(grid, places, new[] {
+            new DragMovePuzzle.DragActivation(0, 1, new[] { light1 }),
+            new DragMovePuzzle.DragActivation(0, 3, new[] { light2 }, new[] { 1 }, new[] { 1 }),
+        }, mover, 2, 0, 1);
+
+        void drag(float x, float y)
+        {
+            CameraControls.difference = new Vector2(x, y);
+            mover.focused = true;
+            puzzle.process(InteractionEventType.DragEnd);
+            mover.focused = false;
+        }
+
+        drag(0, -1);
+        drag(-1, 0);
+        drag(0, -1);
+        Assert.Equal(places[2][1].gameObject.transform.position, mover.gameObject.transform.position);
+        drag(-1, 0); drag(-1, 0); drag(0, -1); drag(0, -1);
+        Assert.True(LevelBase.wasStamped(light2));
+        Assert.False(puzzle.isSolved());
+        drag(0, 1); drag(0, 1); drag(1, 0); drag(1, 0); drag(0, -1); drag(0, -1);
+        Assert.True(puzzle.isSolved());
+        Assert.True(LevelBase.wasStamped(light1));
+    }
+}
