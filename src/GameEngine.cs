@@ -183,7 +183,7 @@ public class GameEngine : MonoBehaviour
 
     public static void save()
     {
-        if (level < 0 || saveLevel == null) return;
+        if (level < 0) return;
         Directory.CreateDirectory(Path.GetDirectoryName(savePath));
         using (var writer = new BinaryWriter(File.Create(savePath)))
         {
@@ -215,13 +215,13 @@ public class GameEngine : MonoBehaviour
             writer.Write(CameraControls.cameraStack.Count);
             foreach (var cam in CameraControls.cameraStack) CameraControls.writeElement(writer, cam.reference);
             writer.Write(CameraControls.cameraStackLockIndex);
-            saveLevel.Invoke(null, new object[] { writer });
+            if (saveLevel != null) saveLevel.Invoke(null, new object[] { writer });
         }
     }
 
     static void load(MethodInfo loadLevel)
     {
-        if (loadLevel == null || !File.Exists(savePath)) return;
+        if (!File.Exists(savePath)) return;
         using (var reader = new BinaryReader(File.OpenRead(savePath)))
         {
             if (reader.ReadInt32() != level) return;
@@ -250,7 +250,7 @@ public class GameEngine : MonoBehaviour
             for (int n = reader.ReadInt32(); n > 0; n--)
                 CameraControls.cameraStack.Add(new CameraControls.EscapeCamera { reference = CameraControls.readElement(reader), speed = 1 });
             CameraControls.cameraStackLockIndex = reader.ReadInt32();
-            loadLevel.Invoke(null, new object[] { reader });
+            if (loadLevel != null) loadLevel.Invoke(null, new object[] { reader });
         }
     }
 }

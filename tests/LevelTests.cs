@@ -1,0 +1,335 @@
+using System.Linq;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+// Each level played from the game's start: a press on one of its elements does what its
+// processEvent says.
+[Collection("Game")]
+public class LevelTests
+{
+    [Fact]
+    public void Level4_PressOn_bigBallSelectZoom_GoesTo_camBigBall()
+    {
+        Play.Start(4);
+        Play.Press(LevelBase4.bigBallSelectZoom);
+        Assert.Same(LevelBase4.camBigBall, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level5_PressOn_machine3Zoom_GoesTo_camMachine3()
+    {
+        Play.Start(5);
+        Play.Press(LevelBase5.machine3Zoom);
+        Assert.Same(LevelBase5.camMachine3, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level7_PressOn_noteRock_Stamps_noteRock()
+    {
+        Play.Start(7);
+        Play.Press(LevelBase7.noteRock);
+        Assert.True(LevelBase.wasStamped(LevelBase7.noteRock));
+    }
+
+    [Fact]
+    public void Level8_PressOn_noteRock_Stamps_noteRock()
+    {
+        Play.Start(8);
+        Play.Press(LevelBase8.noteRock);
+        Assert.True(LevelBase.wasStamped(LevelBase8.noteRock));
+    }
+
+    [Fact]
+    public void Level9_PressOn_boxPuzzleZoom_GoesTo_camBoxPuzzle()
+    {
+        Play.Start(9);
+        Play.Press(LevelBase9.boxPuzzleZoom);
+        Assert.Same(LevelBase9.camBoxPuzzle, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level10_PressOn_step1_GoesTo_camStep1()
+    {
+        Play.Start(10);
+        Play.Press(LevelBase10.step1);
+        Assert.Same(LevelBase10.camStep1, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level11_PressOn_item_chestKeyFloor_Solves_GetKey()
+    {
+        Play.Start(11);
+        Play.Press(LevelBase11.item_chestKeyFloor);
+        Assert.True(LevelBase.quests["GetKey"]);
+    }
+
+    [Fact]
+    public void Level13_PressOn_frontDoorZoom_GoesTo_camFrontDoor()
+    {
+        Play.Start(13);
+        Play.Press(LevelBase13.frontDoorZoom);
+        Assert.Same(LevelBase13.camFrontDoor, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level14_PressOn_downRightSteps_GoesTo_camDownRightUp()
+    {
+        Play.Start(14);
+        Play.Press(LevelBase14.downRightSteps);
+        Assert.Same(LevelBase14.camDownRightUp, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level17_PressOn_noteRock_Stamps_noteRock()
+    {
+        Play.Start(17);
+        Play.Press(LevelBase17.noteRock);
+        Assert.True(LevelBase.wasStamped(LevelBase17.noteRock));
+    }
+
+    [Fact]
+    public void Level20_PressOn_lanternZoom_GoesTo_camLanterns()
+    {
+        Play.Start(20);
+        Play.Press(LevelBase20.lanternZoom);
+        Assert.Same(LevelBase20.camLanterns, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level22_PressOn_startleftZoom_GoesTo_camLeftOutsideCrossing()
+    {
+        Play.Start(22);
+        Play.Press(LevelBase22.startleftZoom);
+        Assert.Same(LevelBase22.camLeftOutsideCrossing, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level25_PressOn_column1Zoom_GoesTo_camColumn1()
+    {
+        Play.Start(25);
+        Play.Press(LevelBase25.column1Zoom);
+        Assert.Same(LevelBase25.camColumn1, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level26_PressOn_doorLeftZoom_GoesTo_camDoorLeft()
+    {
+        Play.Start(26);
+        Play.Press(LevelBase26.doorLeftZoom);
+        Assert.Same(LevelBase26.camDoorLeft, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level30_PressOn_item_rotatingHandle1_Solves_GetHandle1()
+    {
+        Play.Start(30);
+        Play.Press(LevelBase30.item_rotatingHandle1);
+        Assert.True(LevelBase.quests["GetHandle1"]);
+    }
+
+    [Fact]
+    public void Level31_PressOn_gateZoomMain_GoesTo_camBridge2()
+    {
+        Play.Start(31);
+        Play.Press(LevelBase31.gateZoomMain);
+        Assert.Same(LevelBase31.camBridge2, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level33_PressOn_ballAZoom_GoesTo_camBallA()
+    {
+        Play.Start(33);
+        Play.Press(LevelBase33.ballAZoom);
+        Assert.Same(LevelBase33.camBallA, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level34_PressOn_pillarsBottomRightZoom_GoesTo_camPillarsBottomRight()
+    {
+        Play.Start(34);
+        Play.Press(LevelBase34.pillarsBottomRightZoom);
+        Assert.Same(LevelBase34.camPillarsBottomRight, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level35_PressOn_crossPathZoom_GoesTo_camCrossPath()
+    {
+        Play.Start(35);
+        Play.Press(LevelBase35.crossPathZoom);
+        Assert.Same(LevelBase35.camCrossPath, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level38_PressOn_betweenDominosZoom_GoesTo_camBetweenDominos()
+    {
+        Play.Start(38);
+        Play.Press(LevelBase38.betweenDominosZoom);
+        Assert.Same(LevelBase38.camBetweenDominos, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level41_PressOn_templeLeftZoom_GoesTo_camTempleLeftZoom()
+    {
+        Play.Start(41);
+        Play.Press(LevelBase41.templeLeftZoom);
+        Assert.Same(LevelBase41.camTempleLeftZoom, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level42_PressOn_rockMover_Stamps_rockMover()
+    {
+        Play.Start(42);
+        Play.Press(LevelBase42.rockMover);
+        Assert.True(LevelBase.wasStamped(LevelBase42.rockMover));
+    }
+
+    [Fact]
+    public void Level45_PressOn_p1aZoom_GoesTo_camP1a()
+    {
+        Play.Start(45);
+        Play.Press(LevelBase45.p1aZoom);
+        Assert.Same(LevelBase45.camP1a, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level47_PressOn_platform1LeftZoom_GoesTo_camFirstMid()
+    {
+        Play.Start(47);
+        Play.Press(LevelBase47.platform1LeftZoom);
+        Assert.Same(LevelBase47.camFirstMid, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level50_PressOn_leftZoom_GoesTo_camDoorLeft()
+    {
+        Play.Start(50);
+        Play.Press(LevelBase50.leftZoom);
+        Assert.Same(LevelBase50.camDoorLeft, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level51_PressOn_item_gearPickupLeft_Solves_TakeGearLeft()
+    {
+        Play.Start(51);
+        Play.Press(LevelBase51.item_gearPickupLeft);
+        Assert.True(LevelBase.quests["TakeGearLeft"]);
+    }
+
+    [Fact]
+    public void Level52_PressOn_startClick1Zoom_GoesTo_camBridge()
+    {
+        Play.Start(52);
+        Play.Press(LevelBase52.startClick1Zoom);
+        Assert.Same(LevelBase52.camBridge, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level54_PressOn_middleZoom_GoesTo_camStairs()
+    {
+        Play.Start(54);
+        Play.Press(LevelBase54.middleZoom);
+        Assert.Same(LevelBase54.camStairs, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level55_PressOn_puzzle1Zoom_GoesTo_camPuzzle1()
+    {
+        Play.Start(55);
+        Play.Press(LevelBase55.puzzle1Zoom);
+        Assert.Same(LevelBase55.camPuzzle1, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level57_PressOn_fork1Zoom_GoesTo_camFork1()
+    {
+        Play.Start(57);
+        Play.Press(LevelBase57.fork1Zoom);
+        Assert.Same(LevelBase57.camFork1, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level58_PressOn_startLeftZoom_GoesTo_leftVia1()
+    {
+        Play.Start(58);
+        Play.Press(LevelBase58.startLeftZoom);
+        Assert.Same(LevelBase58.leftVia1, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level61_PressOn_breakStone_Stamps_rock1()
+    {
+        Play.Start(61);
+        Play.Press(LevelBase61.breakStone);
+        Assert.True(LevelBase.wasStamped(LevelBase61.rock1));
+    }
+
+    [Fact]
+    public void Level63_PressOn_startZoom_GoesTo_camFork()
+    {
+        Play.Start(63);
+        Play.Press(LevelBase63.startZoom);
+        Assert.Same(LevelBase63.camFork, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level64_PressOn_startsZoom_Stamps_holderElevator()
+    {
+        Play.Start(64);
+        Play.Press(LevelBase64.startsZoom);
+        Assert.True(LevelBase.wasStamped(LevelBase64.holderElevator));
+    }
+
+    [Fact]
+    public void Level81_PressOn_rightZoom_GoesTo_camRight()
+    {
+        Play.Start(81);
+        Play.Press(LevelBase81.rightZoom);
+        Assert.Same(LevelBase81.camRight, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level82_PressOn_pTriangleZoom_GoesTo_camPTriangle()
+    {
+        Play.Start(82);
+        Play.Press(LevelBase82.pTriangleZoom);
+        Assert.Same(LevelBase82.camPTriangle, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level71_PressOn_elevatorLeftZoom_GoesTo_camElevatorLeft()
+    {
+        Play.Start(71);
+        Play.Press(LevelBase71.elevatorLeftZoom);
+        Assert.Same(LevelBase71.camElevatorLeft, CameraControls.getCurrentCamera());
+    }
+
+    static readonly int[] scripts = { 4, 5, 7, 8, 9, 10, 11, 13, 14, 17, 20, 22, 25, 26, 30, 31, 33, 34, 35, 38, 41, 42, 45, 47, 50, 51, 52, 54, 55, 57, 58, 61, 63, 64, 71, 81, 82 };
+
+    // What a level's save writes, its load reads back whole: a second save writes the same bytes.
+    [Fact]
+    public void EveryLevelResumesFromItsSaveAsItWasSaved()
+    {
+        Play.Start(41);
+        foreach (int level in scripts)
+        {
+            System.IO.File.Delete(GameEngine.savePath);
+            GameEngine.start(level);
+            GameEngine.save();
+            var saved = System.IO.File.ReadAllBytes(GameEngine.savePath);
+            GameEngine.start(level);
+            GameEngine.save();
+            Assert.True(saved.SequenceEqual(System.IO.File.ReadAllBytes(GameEngine.savePath)), "Level" + level);
+        }
+    }
+
+    [Fact]
+    public void SceneTablesWithoutAScriptRegisterTheirElements()
+    {
+        foreach (int level in new[] { 2, 3, 6, 12, 15, 16, 18, 19, 23, 24, 27, 32, 37, 40, 43, 44, 46, 49, 53, 60, 62, 65, 72, 102 })
+        {
+            Play.Start(level);
+            Assert.True(CameraControls.elements.Count > 0, "LevelBase" + level);
+            Assert.Equal("Level" + level, SceneManager.GetActiveScene().name);
+        }
+    }
+}
