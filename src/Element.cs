@@ -41,7 +41,7 @@ public class Element
     public Sound soundGrab;
     public Sound soundLoop;
     public Sound soundSlide;
-    public int soundSkipPlays;
+    public int soundSkipPlays;  // how many of the next activations play no sound
 
     public Element laserHit;
     public float laserMaxLength;

@@ -125,6 +125,9 @@ public class GameEngine : MonoBehaviour
 
         LevelBase.updateAnimations(Time.deltaTime);
         if (CameraControls.elements.Values.Any(e => e.invalidateLaser)) CameraControls.invalidateLaserCache();
+        // an element's loop sound plays while it is shown
+        foreach (var e in CameraControls.elements.Values.Where(e => e.soundLoop != null && e.visible != e.soundLoop.isPlaying()))
+            if (e.visible) AudioPlayer.play(e.soundLoop); else AudioPlayer.stop(e.soundLoop);
         send(InteractionEventType.Update);
 
         if (CameraControls.finished && finishTime < 0)

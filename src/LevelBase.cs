@@ -101,7 +101,7 @@ public class LevelBase : MonoBehaviour
         e.animating = true;
         e.animationSpeed = speed;
         e.animationDelay = delay;
-        if (playSound && e.soundActivate != null) AudioPlayer.play(e.soundActivate);
+        if (playSound && e.soundActivate != null && e.soundSkipPlays-- <= 0) AudioPlayer.play(e.soundActivate);
         return first;
     }
 

@@ -49,7 +49,10 @@ public class CoreTests
     {
         Play.Start(41);
         var lid = LevelBase41.wheelLid;
+        lid.soundActivate = new Sound(AudioLib.stoneClick);
+        lid.soundSkipPlays = 1;
         Assert.True(LevelBase.stampNow(lid, 2, 0.5f));
+        Assert.False(lid.soundActivate.isPlaying());
         Assert.False(LevelBase.stampNow(lid, 2, 0.5f));
         LevelBase.updateAnimations(0.4f);
         Assert.Equal(0, lid.current);
@@ -61,6 +64,8 @@ public class CoreTests
         Assert.Equal(1, lid.commited);
         LevelBase.unstamp(lid);
         Assert.False(LevelBase.wasStamped(lid));
+        LevelBase.stampNow(lid, -2);
+        Assert.True(lid.soundActivate.isPlaying());
     }
 
     [Fact]

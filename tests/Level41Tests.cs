@@ -45,6 +45,8 @@ public class Level41Tests
     {
         Play.Start(41);
         Assert.Same(LevelBase41.camDoor1, CameraControls.getCurrentCamera());
+        Assert.True(LevelBase41.portalGate.soundLoop.isPlaying());
+        Assert.False(LevelBase41.zadnji.soundActivate.isPlaying());
 
         Play.Press(LevelBase41.doorEntrance, 0, -500);
         Play.Frames(40);
