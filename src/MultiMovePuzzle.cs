@@ -3,8 +3,8 @@ using System.IO;
 using System.Linq;
 using UnityEngine;
 
-// Shapes on a grid that all move at once: a press on a direction button slides every shape that
-// way until a wall, the grid's edge or another shape stops it. It is solved when a shape stands on
+// Shapes on a grid that all move at once: a press on a direction button moves every shape a cell
+// that way, unless a wall, the grid's edge or another shape is there. It is solved when a shape stands on
 // every dot. Marks and positions are given by row and column; a shape is registered at column, row.
 public class MultiMovePuzzle
 {
@@ -49,9 +49,9 @@ public class MultiMovePuzzle
     private void move(int direction)
     {
         int dr = steps[direction][0], dc = steps[direction][1];
-        // the shapes in front move first, so that those behind stop against them
+        // the shapes in front move first, so that those behind can follow them
         foreach (var s in shapes.OrderByDescending(s => s.row * dr + s.column * dc).ToList())
-            while (free(s.row + dr, s.column + dc))
+            if (free(s.row + dr, s.column + dc))
             {
                 s.row += dr;
                 s.column += dc;

@@ -272,11 +272,14 @@ public class LevelTests
     }
 
     [Fact]
-    public void Level64_PressOn_startsZoom_Stamps_holderElevator()
+    public void Level64_ButtonsMoveTheShapesOntoTheDotsAndTheDoorOpens()
     {
         Play.Start(64);
-        Play.Press(LevelBase64.startsZoom);
-        Assert.True(LevelBase.wasStamped(LevelBase64.holderElevator));
+        Play.Press(LevelBase64.p2Button4);
+        Play.Press(LevelBase64.p2Button2);
+        Assert.False(LevelBase.wasStamped(LevelBase64.doorEntrance));
+        Play.Press(LevelBase64.p2Button3);
+        Assert.True(LevelBase.wasStamped(LevelBase64.doorEntrance));
     }
 
     [Fact]

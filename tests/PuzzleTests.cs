@@ -109,16 +109,19 @@ public class PuzzleTests
     }
 
     [Fact]
-    public void MultiMoveSlidesEveryShapeUntilTheDotsAreCovered()
+    public void MultiMoveStepsEveryShapeUntilTheDotsAreCovered()
     {
         var b = elements("up", "down", "left", "right", "shape", "other");
         var E = MultiMovePuzzle.GridMark.Empty;
         var marks = new[,] { { E, E, MultiMovePuzzle.GridMark.Dot }, { E, MultiMovePuzzle.GridMark.Wall, E }, { E, E, E } };
-        var puzzle = new MultiMovePuzzle(marks, new Vector3[3, 3], b[0], b[1], b[2], b[3]);
+        var positions = new Vector3[3, 3];
+        for (int r = 0; r < 3; r++) for (int c = 0; c < 3; c++) positions[r, c] = new Vector3(c, r, 0);
+        var puzzle = new MultiMovePuzzle(marks, positions, b[0], b[1], b[2], b[3]);
         puzzle.registerShape(b[4].gameObject.transform, 0, 2);
         puzzle.registerShape(b[5].gameObject.transform, 1, 2);
-        press(puzzle.process, b[1], b[3]);
+        press(puzzle.process, b[1], b[3], b[0]);
         Assert.False(puzzle.isSolved());
+        Assert.Equal(positions[2, 1], b[4].gameObject.transform.position);
         press(puzzle.process, b[0]);
         Assert.True(puzzle.isSolved());
     }
