@@ -192,19 +192,29 @@ public class LevelTests
     }
 
     [Fact]
-    public void Level47_PressOn_platform1LeftZoom_GoesTo_camFirstMid()
+    public void Level47_BellsRungInTheirOrderOpenTheFirstDoor()
     {
         Play.Start(47);
-        Play.Press(LevelBase47.platform1LeftZoom);
-        Assert.Same(LevelBase47.camFirstMid, CameraControls.getCurrentCamera());
+        foreach (var bell in new[] { LevelBase47.doorStartRight, LevelBase47.doorStartRight, LevelBase47.doorStartLeft })
+            Play.Press(bell);
+        Assert.False(LevelBase.quests["SolveBell1"]);
+        Play.Press(LevelBase47.doorStartRight);
+        Play.Frames(60);
+        Assert.True(LevelBase.quests["SolveBell1"]);
+        Assert.True(LevelBase.wasStamped(LevelBase47.doorFirst));
     }
 
     [Fact]
-    public void Level50_PressOn_leftZoom_GoesTo_camDoorLeft()
+    public void Level50_MoverBroughtRoundTheWallToTheDotOpensTheFirstDoor()
     {
         Play.Start(50);
-        Play.Press(LevelBase50.leftZoom);
-        Assert.Same(LevelBase50.camDoorLeft, CameraControls.getCurrentCamera());
+        foreach (var button in new[] { LevelBase50.p1Button4, LevelBase50.p1Button4, LevelBase50.p1Button2 })
+            Play.Press(button);
+        Play.Frames(2);
+        Assert.False(LevelBase.wasStamped(LevelBase50.p1Door));
+        Play.Press(LevelBase50.p1Button2);
+        Play.Frames(2);
+        Assert.True(LevelBase.wasStamped(LevelBase50.p1Door));
     }
 
     [Fact]
