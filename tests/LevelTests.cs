@@ -218,11 +218,15 @@ public class LevelTests
     }
 
     [Fact]
-    public void Level51_PressOn_item_gearPickupLeft_Solves_TakeGearLeft()
+    public void Level51_KeypadPressedInTheShapeOfASolutionStartsTheWaterfall()
     {
         Play.Start(51);
-        Play.Press(LevelBase51.item_gearPickupLeft);
-        Assert.True(LevelBase.quests["TakeGearLeft"]);
+        foreach (var button in new[] { LevelBase51.lb1, LevelBase51.lb2, LevelBase51.lb3, LevelBase51.lb7, LevelBase51.lb9,
+                     LevelBase51.lb10, LevelBase51.lb12, LevelBase51.lb16, LevelBase51.lb17, LevelBase51.lb5, LevelBase51.lb18 })
+            Play.Press(button);
+        Assert.False(LevelBase.quests["SolveKeypadLeft2"]);
+        Play.Press(LevelBase51.lb5);
+        Assert.True(LevelBase.quests["SolveKeypadLeft2"]);
     }
 
     [Fact]
@@ -234,11 +238,18 @@ public class LevelTests
     }
 
     [Fact]
-    public void Level54_PressOn_middleZoom_GoesTo_camStairs()
+    public void Level54_PivotsTurnedToLeadTheMoverThroughOpenTheKeyDoor()
     {
         Play.Start(54);
-        Play.Press(LevelBase54.middleZoom);
-        Assert.Same(LevelBase54.camStairs, CameraControls.getCurrentCamera());
+        foreach (var button in new[] { LevelBase54.p1B1, LevelBase54.p1B1, LevelBase54.p1B4 })
+        {
+            Play.Press(button);
+            Play.Frames(60);
+        }
+        Assert.False(LevelBase.wasStamped(LevelBase54.doorKey2));
+        Play.Press(LevelBase54.p1B4);
+        Play.Frames(60);
+        Assert.True(LevelBase.wasStamped(LevelBase54.doorKey2));
     }
 
     [Fact]
