@@ -336,7 +336,7 @@ public class LevelTests
         Play.Start(41);
         foreach (int level in scripts)
         {
-            System.IO.File.Delete(GameEngine.savePath);
+            if (System.IO.File.Exists(GameEngine.savePath)) System.IO.File.Delete(GameEngine.savePath);
             GameEngine.start(level);
             GameEngine.save();
             var saved = System.IO.File.ReadAllBytes(GameEngine.savePath);
