@@ -253,19 +253,31 @@ public class LevelTests
     }
 
     [Fact]
-    public void Level55_PressOn_puzzle1Zoom_GoesTo_camPuzzle1()
+    public void Level55_MazePieceStoppedByItsWallsAndBroughtToTheEndOpensTheThirdGate()
     {
         Play.Start(55);
-        Play.Press(LevelBase55.puzzle1Zoom);
-        Assert.Same(LevelBase55.camPuzzle1, CameraControls.getCurrentCamera());
+        Element left = LevelBase55.p3b3, down = LevelBase55.p3b1;
+        foreach (var button in new[] { left, left, down, left, left, down, down })
+            Play.Press(button);
+        Play.Frames(2);
+        Assert.False(LevelBase.wasStamped(LevelBase55.p3gate));
+        Play.Press(down);
+        Play.Frames(2);
+        Assert.True(LevelBase.wasStamped(LevelBase55.p3gate));
     }
 
     [Fact]
-    public void Level57_PressOn_fork1Zoom_GoesTo_camFork1()
+    public void Level57_ButtonsJoinedAsTheirNeighboursAfterAResetLowerTheFirstBoard()
     {
         Play.Start(57);
-        Play.Press(LevelBase57.fork1Zoom);
-        Assert.Same(LevelBase57.camFork1, CameraControls.getCurrentCamera());
+        Element[] b = { LevelBase57.p1B1, LevelBase57.p1B2, LevelBase57.p1B3, LevelBase57.p1B4, LevelBase57.p1B5, LevelBase57.p1B6, LevelBase57.p1B7, LevelBase57.p1B8 };
+        foreach (var button in new[] { b[0], b[7], LevelBase57.p1Reset, b[0], b[1], b[2], b[3], b[4], b[5], b[3], b[5], b[6] })
+            Play.Press(button);
+        Play.Frames(60);
+        Assert.False(LevelBase.wasStamped(LevelBase57.p1Board));
+        Play.Press(b[7]);
+        Play.Frames(60);
+        Assert.True(LevelBase.wasStamped(LevelBase57.p1Board));
     }
 
     [Fact]
