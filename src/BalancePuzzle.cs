@@ -10,7 +10,7 @@ public class BalancePuzzle
     private Element ball;
     private Crossing[] crossings;
     private Element end;
-    private int at;
+    private Element at;
     private bool enabled = true;
 
     public BalancePuzzle(Element board, Element[] handles, Element ball, Crossing[] crossings, int start, Element end)
@@ -20,13 +20,13 @@ public class BalancePuzzle
         this.ball = ball;
         this.crossings = crossings;
         this.end = end;
-        at = start;
+        at = crossings[start].place;
         place();
     }
 
     private void place()
     {
-        ball.gameObject.transform.position = crossings[at].place.gameObject.transform.position;
+        ball.gameObject.transform.position = at.gameObject.transform.position;
     }
 
     public void togglePuzzle(bool enabled)
@@ -40,9 +40,9 @@ public class BalancePuzzle
         for (int d = 0; d < handles.Length; d++)
         {
             if (!handles[d].focused || !handles[d].usable) continue;
-            int from = at;
-            for (var next = crossings[at].ways[d]; next != null; next = crossings[at].ways[d])
-                at = System.Array.FindIndex(crossings, c => c.place == next);
+            var from = at;
+            for (Crossing c; (c = crossings.FirstOrDefault(x => x.place == at)) != null && c.ways[d] != null; )
+                at = c.ways[d];
             if (at != from && board.soundCustom != null) AudioPlayer.play(board.soundCustom);
             place();
         }
@@ -50,18 +50,19 @@ public class BalancePuzzle
 
     public bool isSolved()
     {
-        return crossings[at].place == end;
+        return at == end;
     }
 
     public void save(BinaryWriter writer)
     {
-        writer.Write(at);
+        writer.Write(System.Array.FindIndex(crossings, c => c.place == at));
         writer.Write(enabled);
     }
 
     public void load(BinaryReader reader)
     {
-        at = reader.ReadInt32();
+        int index = reader.ReadInt32();
+        at = index < 0 ? end : crossings[index].place;
         enabled = reader.ReadBoolean();
         place();
     }

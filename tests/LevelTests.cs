@@ -281,19 +281,34 @@ public class LevelTests
     }
 
     [Fact]
-    public void Level58_PressOn_startLeftZoom_GoesTo_leftVia1()
+    public void Level58_MirrorMovedCellByCellIntoTheBeamsWayLeadsTheLaserToItsEndAndOpensTheDoor()
     {
         Play.Start(58);
-        Play.Press(LevelBase58.startLeftZoom);
-        Assert.Same(LevelBase58.leftVia1, CameraControls.getCurrentCamera());
+        Play.Press(LevelBase58.startLeftUpZoom);
+        Play.Frames(200);
+        Play.Press(LevelBase58.p1Swap3);
+        Play.Press(LevelBase58.p1Swap7);
+        Play.Frames(2);
+        Assert.False(LevelBase.quests["SolveLaser1"]);
+        Play.Press(LevelBase58.p1Swap7);
+        Play.Press(LevelBase58.p1Swap6);
+        Play.Frames(2);
+        Assert.True(LevelBase.quests["SolveLaser1"]);
+        Assert.True(LevelBase.wasStamped(LevelBase58.door1));
     }
 
     [Fact]
-    public void Level61_PressOn_breakStone_Stamps_rock1()
+    public void Level61_BoardTiltedAlongTheWindingWayRollsTheTriangleToItsEnd()
     {
         Play.Start(61);
-        Play.Press(LevelBase61.breakStone);
-        Assert.True(LevelBase.wasStamped(LevelBase61.rock1));
+        Element up = LevelBase61.sojenicaHandle2, down = LevelBase61.sojenicaHandle4, left = LevelBase61.sojenicaHandle1, right = LevelBase61.sojenicaHandle3;
+        foreach (var handle in new[] { up, right, down, left, left, down, right, down, left })
+            Play.Press(handle);
+        Play.Frames(2);
+        Assert.False(LevelBase.wasStamped(LevelBase61.item_triAnimated));
+        Play.Press(up);
+        Play.Frames(2);
+        Assert.True(LevelBase.wasStamped(LevelBase61.item_triAnimated));
     }
 
     [Fact]
