@@ -31,6 +31,7 @@ public static class CameraControls
     public static Vector2 differenceFrame;
     public static Vector2 pointerPosition;
     public static Vector2 pointerPreviousPosition;
+    public static List<Vector2> pointerPath = new List<Vector2>();  // the pointer's position in each frame of the press
     public static float cameraDistanceThreshold = 100;  // pixels the pointer moves before a drag begins
     public static Vector2 lookOffset;                   // degrees the player has looked away from the camera's centre
 
@@ -216,15 +217,14 @@ public static class CameraControls
         return true;
     }
 
-    // Takes a scene element into an inventory slot; false when it is not there to be taken. With
-    // placeAfterStored the element stays in the scene (the item is put back where it is used).
+    // Takes a scene element into an inventory slot; false when it is not there to be taken. The element
+    // leaves the scene; a level shows it again where the item is put back.
     public static bool takeItem(Element item, int itemId = 0, bool placeAfterStored = false, bool storeItemSound = true)
     {
         if (item == null || !item.visible) return false;
         if (itemId >= inventory.Length) Array.Resize(ref inventory, itemId + 1);
         if (inventory[itemId] != null && inventory[itemId].sceneItem == item) return false;
         storeItem(item, itemId);
-        if (placeAfterStored) item.visible = true;
         if (storeItemSound && item.soundGrab != null) AudioPlayer.play(item.soundGrab);
         return true;
     }

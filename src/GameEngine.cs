@@ -92,11 +92,13 @@ public class GameEngine : MonoBehaviour
             pressed = true;
             dragging = false;
             pressPosition = CameraControls.pointerPreviousPosition = position;
+            CameraControls.pointerPath.Clear();
             focus(elementUnderPointer());
         }
 
         if (pressed)
         {
+            CameraControls.pointerPath.Add(position);
             CameraControls.difference = (pressPosition - position) / unit;
             CameraControls.differenceFrame = (CameraControls.pointerPreviousPosition - position) / unit;
             if (!dragging && (position - pressPosition).magnitude > CameraControls.cameraDistanceThreshold)
@@ -108,13 +110,14 @@ public class GameEngine : MonoBehaviour
             {
                 send(InteractionEventType.Drag);
                 if (!anyFocused()) look(CameraControls.differenceFrame);
+                send(InteractionEventType.Look);
             }
 
             if (Input.GetMouseButton(0)) send(InteractionEventType.Down);
             else
             {
                 pressed = false;
-                if (dragging) send(InteractionEventType.DragEnd);
+                send(InteractionEventType.DragEnd);
                 send(InteractionEventType.Up);
                 if (!dragging) send(InteractionEventType.Click);
                 focus(null);
@@ -155,7 +158,7 @@ public class GameEngine : MonoBehaviour
     {
         foreach (var e in CameraControls.elements.Values) e.focused = e.hit = false;
         if (pressedElement == null) return;
-        pressedElement.hit = true;
+        pressedElement.hit = pressedElement.usable && pressedElement.visible;
         for (var e = pressedElement; e != null; e = e.parent)
             e.focused = e.usable && e.visible;
     }
@@ -174,7 +177,6 @@ public class GameEngine : MonoBehaviour
         if (cam.cameraMinX < cam.cameraMaxX) offset.x = Mathf.Clamp(offset.x, cam.cameraMinX, cam.cameraMaxX);
         if (cam.cameraMinY < cam.cameraMaxY) offset.y = Mathf.Clamp(offset.y, cam.cameraMinY, cam.cameraMaxY);
         CameraControls.lookOffset = offset;
-        send(InteractionEventType.Look);
     }
 
     static void send(InteractionEventType type)

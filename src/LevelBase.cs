@@ -91,18 +91,19 @@ public class LevelBase : MonoBehaviour
     // STAMPS
 
     // Moves the state to the end of its range (max when speed is positive, min when negative) after a
-    // delay. True only the first time the element is stamped, so what follows a stamp happens once.
+    // delay. A stamp towards the end that the element rests at or moves to already changes nothing.
+    // True when the call starts a new move or is the element's first stamp, so what follows it happens once.
     public static bool stampNow(Element e, float speed = 1, float delay = 0, bool playSound = true)
     {
         bool first = !e.stamped;
         e.stamped = true;
         e.direction = speed;
-        if (e.animating && Math.Sign(e.animationSpeed) == Math.Sign(speed)) return first;
+        if (e.animating ? Math.Sign(e.animationSpeed) == Math.Sign(speed) : e.current == (speed > 0 ? e.max : e.min)) return first;
         e.animating = true;
         e.animationSpeed = speed;
         e.animationDelay = delay;
         if (playSound && e.soundActivate != null && e.soundSkipPlays-- <= 0) AudioPlayer.play(e.soundActivate);
-        return first;
+        return true;
     }
 
     public static bool wasStamped(Element e)
@@ -189,18 +190,22 @@ public class LevelBase : MonoBehaviour
 
     // The turn of the pointer around the element on screen in this frame, in turns times direction;
     // dragAmp is how many twentieths of a turn make one whole turn of the state. With apply, the
-    // element's own state follows.
+    // element's own state follows the whole turn since the press, committed when the press ends.
     public static float dragRotate(InteractionEventType type, Element e, bool apply, float direction = 1, float dragAmp = 20)
     {
-        if (type != InteractionEventType.Down) return 0;
+        if (type != InteractionEventType.Down && type != InteractionEventType.DragBegin && type != InteractionEventType.Drag && type != InteractionEventType.DragEnd) return 0;
         Vector2 center = Camera.main.WorldToScreenPoint(e.gameObject.transform.position);
-        Vector2 a = CameraControls.pointerPreviousPosition - center;
-        Vector2 b = CameraControls.pointerPosition - center;
-        if (a.magnitude < 1 || b.magnitude < 1) return 0;
-        float angle = (float)Math.Atan2(a.x * b.y - a.y * b.x, a.x * b.x + a.y * b.y) * Mathf.Rad2Deg;
-        float amount = direction * angle / 360f * dragAmp / 20f;
-        if (apply) stateOffset(e, amount, true);
-        return amount;
+        var path = CameraControls.pointerPath;
+        float turn = 0, angle = 0;
+        for (int i = 1; i < path.Count; i++)
+        {
+            Vector2 a = path[i - 1] - center, b = path[i] - center;
+            angle = a.magnitude < 1 || b.magnitude < 1 ? 0 : (float)Math.Atan2(a.x * b.y - a.y * b.x, a.x * b.x + a.y * b.y) * Mathf.Rad2Deg;
+            turn += angle;
+        }
+        float scale = direction / 360f * dragAmp / 20f;
+        if (apply) stateOffset(e, turn * scale, type == InteractionEventType.DragEnd);
+        return angle * scale;
     }
 
     // HOTSPOTS
@@ -237,13 +242,14 @@ public class LevelBase : MonoBehaviour
 
     public static void moveTowardsHotspot(Element e, Hotspot hotspot, float delta)
     {
-        e.target = e.current = Mathf.MoveTowards(e.current, hotspot.position, delta);
+        float value = Mathf.MoveTowards(e.current, hotspot.position, delta);
+        e.target = e.current = e.repeatMode == RepeatMode.Repeat ? limit(e, value) : value;
         e.commited = e.current;
     }
 
     public static void currentToHotspot(Element e, Hotspot hotspot)
     {
-        e.target = e.current = e.commited = hotspot.position;
+        e.target = e.current = e.commited = e.repeatMode == RepeatMode.Repeat ? limit(e, hotspot.position) : hotspot.position;
     }
 
     public static void showActionCamera(Element cam, float duration = 2, float delay = 0, float blend = 0.5f)

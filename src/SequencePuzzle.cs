@@ -39,7 +39,6 @@ public class SequencePuzzle
     public void resetProgress()
     {
         selections.Clear();
-        solved = false;
     }
 
     public void process(InteractionEventType type)

@@ -69,6 +69,22 @@ public class CoreTests
     }
 
     [Fact]
+    public void StampTowardsTheEndItRestsAtChangesNothingUntilTheRangeGrows()
+    {
+        Play.Start(41);
+        var lid = LevelBase41.wheelLid;
+        lid.max = 0.5f;
+        LevelBase.stampNow(lid, 1);
+        LevelBase.updateAnimations(1);
+        Assert.False(LevelBase.stampNow(lid, 1));
+        Assert.False(LevelBase.isAnimating(lid));
+        lid.max = 1;
+        Assert.True(LevelBase.stampNow(lid, 1));
+        Assert.False(LevelBase.stampNow(lid, 1));
+        Assert.True(LevelBase.stampNow(lid, -1));
+    }
+
+    [Fact]
     public void TimerFiresOnceAfterItsDuration()
     {
         LevelTime.time = 10;
@@ -96,6 +112,9 @@ public class CoreTests
         CameraControls.setElementAxis(door, Vector3.up, RepeatMode.Repeat, 0, 1);
         LevelBase.stateSet(door, 1.25f);
         Assert.Equal(0.25f, door.current, 3);
+        LevelBase.moveTowardsHotspot(door, new Hotspot(1), 0.5f);
+        LevelBase.moveTowardsHotspot(door, new Hotspot(1), 0.5f);
+        Assert.Equal(0, door.current);
     }
 
     [Fact]

@@ -32,6 +32,21 @@ public static class Play
         Input.SetPointer(from + new Vector2(dx, dy), false);
         Frames(1);
     }
+
+    // Presses on an element, moves out from its centre and round it by the degrees (negative:
+    // clockwise), releases.
+    public static void Turn(Element e, float degrees)
+    {
+        Vector2 center = Camera.main.WorldToScreenPoint(e.gameObject.transform.position);
+        Input.SetPointer(center, true);
+        Frames(1);
+        for (int i = 0; i <= 36; i++)
+        {
+            float a = degrees * i / 36 * Mathf.Deg2Rad;
+            Input.SetPointer(center + new Vector2(Mathf.Cos(a), Mathf.Sin(a)) * 200, i < 36);
+            Frames(1);
+        }
+    }
 }
 
 [CollectionDefinition("Game", DisableParallelization = true)]

@@ -1,4 +1,5 @@
 using System.Linq;
+using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
 
@@ -40,6 +41,17 @@ public class LevelTests
     }
 
     [Fact]
+    public void Level8_KeyOnTheLockedPortalKeyholeOpensNothing()
+    {
+        Play.Start(8);
+        foreach (var e in new[] { LevelBase8.noteRock, LevelBase8.portalZoom, LevelBase8.shelfZoom, LevelBase8.item_shelfKey })
+            Play.Press(e);
+        CameraControls.selectedItemIndex = 1;
+        Play.Press(LevelBase8.portalCoverKeyhole);
+        Assert.False(LevelBase.wasStamped(LevelBase8.portalCover));
+    }
+
+    [Fact]
     public void Level9_PressOn_boxPuzzleZoom_GoesTo_camBoxPuzzle()
     {
         Play.Start(9);
@@ -53,6 +65,14 @@ public class LevelTests
         Play.Start(10);
         Play.Press(LevelBase10.step1);
         Assert.Same(LevelBase10.camStep1, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level10_ATapOnTheSignalButtonGivesAShortSignal()
+    {
+        Play.Start(10);
+        Play.Press(LevelBase10.button);
+        Assert.True(LevelBase.wasStamped(LevelBase10.blinkShort1));
     }
 
     [Fact]
@@ -149,6 +169,40 @@ public class LevelTests
         Play.Start(34);
         Play.Press(LevelBase34.pillarsBottomRightZoom);
         Assert.Same(LevelBase34.camPillarsBottomRight, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level34_TakenKeyLeavesTheScene()
+    {
+        Play.Start(34);
+        Play.Press(LevelBase34.item_Key1);
+        Assert.True(LevelBase.quests["GetKey1"]);
+        Assert.False(LevelBase34.item_Key1.visible);
+    }
+
+    [Fact]
+    public void Level34_RotatorTurnsWhileItIsDragged()
+    {
+        Play.Start(34);
+        Vector2 from = Camera.main.WorldToScreenPoint(LevelBase34.templeRightPuzzleOne.gameObject.transform.position);
+        Input.SetPointer(from, true);
+        Play.Frames(1);
+        Input.SetPointer(from + new Vector2(-300, 0), true);
+        Play.Frames(1);
+        Assert.NotEqual(0, LevelBase34.templeRightPuzzleOne.current);
+        Input.SetPointer(from, false);
+        Play.Frames(1);
+    }
+
+    [Fact]
+    public void Level35_HandlePulledOpensTheLeftTempleDoorAndLeadsIn()
+    {
+        Play.Start(35);
+        Play.Press(LevelBase35.templeLeftZoom);
+        Play.Press(LevelBase35.templeDoor_LeftHandle, 0, -300);
+        Play.Frames(60);
+        Play.Press(LevelBase35.templeLeftEnterZoom);
+        Assert.Same(LevelBase35.camTempleLeftEnter, CameraControls.getCurrentCamera());
     }
 
     [Fact]
@@ -278,6 +332,19 @@ public class LevelTests
         Play.Press(b[7]);
         Play.Frames(60);
         Assert.True(LevelBase.wasStamped(LevelBase57.p1Board));
+    }
+
+    [Fact]
+    public void Level57_SundialsTurnedToTheirHoursLowerTheirBase()
+    {
+        Play.Start(57);
+        Play.Turn(LevelBase57.sundialR1, 120);
+        Play.Turn(LevelBase57.sundialR2, -120);
+        Play.Frames(60);
+        Assert.False(LevelBase.wasStamped(LevelBase57.sundialBase));
+        Play.Turn(LevelBase57.sundialR3, -120);
+        Play.Frames(60);
+        Assert.True(LevelBase.wasStamped(LevelBase57.sundialBase));
     }
 
     [Fact]

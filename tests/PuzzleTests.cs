@@ -46,7 +46,8 @@ public class PuzzleTests
         press(window.process, b[0], b[0], b[1], b[1], b[0]);
         Assert.True(window.solved);
         window.resetProgress();
-        Assert.False(window.solved);
+        Assert.True(window.solved);
+        Assert.Equal(0, window.selectedCount);
     }
 
     [Fact]
