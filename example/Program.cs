@@ -8,7 +8,9 @@ using UnityEngine;
 //   dotnet run --project example -- 41 Empty.doorEntrance@0,-500 bridgeZoom
 //   dotnet run --project example -- secret 7 10 12    (the secret-puzzle screen, those toggles on)
 // A token is an element's path (a click on it), path@dx,dy (a drag from it by pixels, y up),
-// item:N (select inventory slot N) or back (leave the current camera).
+// path@dx,dy,s (the drag, held at its end for s seconds), path~deg (a press turned round the
+// element by deg degrees, negative clockwise), item:N (select inventory slot N) or back (leave
+// the current camera).
 public static class Program
 {
     public static void Main(string[] args)
@@ -49,7 +51,7 @@ public static class Program
 
     static void press(string token)
     {
-        var parts = token.Split('@');
+        var parts = token.Split('@', '~');
         Element e;
         if (!CameraControls.elements.TryGetValue(parts[0], out e))
         {
@@ -57,19 +59,34 @@ public static class Program
             return;
         }
         Vector2 from = Camera.main.WorldToScreenPoint(e.gameObject.transform.position);
-        Vector2 by = Vector2.zero;
-        if (parts.Length > 1)
+        var d = parts.Length > 1 ? parts[1].Split(',').Select(v => float.Parse(v, CultureInfo.InvariantCulture)).ToArray() : new float[] { 0, 0 };
+        if (token.Contains('~'))
         {
-            var d = parts[1].Split(',').Select(v => float.Parse(v, CultureInfo.InvariantCulture)).ToArray();
-            by = new Vector2(d[0], d[1]);
+            turn(from, d[0]);
+            return;
         }
+        Vector2 by = new Vector2(d[0], d[1]);
         for (int i = 0; i <= 10; i++)
         {
             Input.SetPointer(from + by * (i / 10f), true);
             frames(1);
         }
+        if (d.Length > 2) frames((int)(d[2] * 30));
         Input.SetPointer(from + by, false);
         frames(1);
+    }
+
+    // Presses on the centre, moves out 200 pixels and round it by the degrees, releases: a second.
+    static void turn(Vector2 center, float degrees)
+    {
+        Input.SetPointer(center, true);
+        frames(1);
+        for (int i = 0; i <= 30; i++)
+        {
+            float a = degrees * i / 30 * Mathf.Deg2Rad;
+            Input.SetPointer(center + new Vector2(Mathf.Cos(a), Mathf.Sin(a)) * 200, i < 30);
+            frames(1);
+        }
     }
 
     static void print()

@@ -168,11 +168,25 @@ public class GameEngine : MonoBehaviour
         return CameraControls.elements.Values.Any(e => e.focused);
     }
 
-    // Dragging where nothing is focused turns the view, within the camera's limits.
+    // Dragging where nothing is focused turns the view, within the camera's limits, by degrees (a
+    // quarter of the screen's height is a quarter of the field of view). From a crane camera it turns
+    // the crane instead (x about its up axis, y about its right axis) within the camera's limits in
+    // degrees, and the lasers find their hits again.
     static void look(Vector2 delta)
     {
         var cam = CameraControls.getCurrentCamera();
         if (cam == null) return;
+        delta *= Camera.main.fieldOfView / 4;
+        if (cam.cameraType == CameraType.LookCraneFree && cam.cameraCrane != null)
+        {
+            var t = cam.cameraCrane.gameObject.transform;
+            Vector3 right = t.localRotation * Vector3.right, forward = t.localRotation * Vector3.forward;
+            float yaw = Mathf.Repeat((float)Math.Atan2(-right.z, right.x) * Mathf.Rad2Deg, 360);
+            float pitch = Mathf.Repeat((float)Math.Asin(Mathf.Clamp(-forward.y, -1, 1)) * Mathf.Rad2Deg, 360);
+            t.localRotation = Quaternion.Euler(Mathf.Clamp(pitch + delta.y, cam.cameraMinY, cam.cameraMaxY), Mathf.Clamp(yaw + delta.x, cam.cameraMinX, cam.cameraMaxX), 0);
+            CameraControls.invalidateLaserCache();
+            return;
+        }
         var offset = CameraControls.lookOffset + delta;
         if (cam.cameraMinX < cam.cameraMaxX) offset.x = Mathf.Clamp(offset.x, cam.cameraMinX, cam.cameraMaxX);
         if (cam.cameraMinY < cam.cameraMaxY) offset.y = Mathf.Clamp(offset.y, cam.cameraMinY, cam.cameraMaxY);

@@ -74,7 +74,7 @@ public class LevelBase4 : LevelBase
     public static void initLevel()
     {
         bigBall = registerElement("bigBall");
-        bigBallLaser = registerElement("bigBallLaser");
+        bigBallLaser = registerElement("bigBall.bigBallLaser");
         bigBallSelectZoom = registerElement("bigBallSelectZoom");
         bigMiddle = registerElement("bigMiddle");
         bigTarget = registerElement("bigTarget");
@@ -129,7 +129,7 @@ public class LevelBase4 : LevelBase
         puzzlePieceTwoPlacement = registerElement("puzzlePieceTwoPlacement");
         puzzleZoom = registerElement("puzzleZoom");
         smallBall = registerElement("smallBall");
-        smallBallLaser = registerElement("smallBallLaser");
+        smallBallLaser = registerElement("smallBall.smallBallLaser");
         smallBallSelectZoom = registerElement("smallBallSelectZoom");
         smallMiddle = registerElement("smallMiddle");
         smallTarget = registerElement("smallTarget");

@@ -23,7 +23,11 @@ public static class Play
     // Presses on an element, drags by (dx, dy) pixels, releases.
     public static void Press(Element e, float dx = 0, float dy = 0)
     {
-        Vector2 from = Camera.main.WorldToScreenPoint(e.gameObject.transform.position);
+        Press(Camera.main.WorldToScreenPoint(e.gameObject.transform.position), dx, dy);
+    }
+
+    public static void Press(Vector2 from, float dx = 0, float dy = 0)
+    {
         for (int i = 0; i <= 10; i++)
         {
             Input.SetPointer(from + new Vector2(dx, dy) * (i / 10f), true);

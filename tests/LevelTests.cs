@@ -17,6 +17,27 @@ public class LevelTests
     }
 
     [Fact]
+    public void Level4_DragInTheSmallBallsViewTurnsItWithinItsLimitsAndItsLaserFindsTheTarget()
+    {
+        Play.Start(4);
+        Play.Press(LevelBase4.smallBallSelectZoom);
+        var ball = LevelBase4.smallBall.gameObject.transform;
+        Play.Press(new Vector2(960, 100), -300, 0);
+        Assert.InRange(ball.eulerAngles.y, 170, 190);
+        Assert.Equal(330, ball.eulerAngles.x, 2);
+        Play.Press(new Vector2(660, 300), 600, -300);
+        Assert.Equal(166, ball.eulerAngles.y, 2);
+        Assert.InRange(ball.eulerAngles.x, 340, 350);
+
+        var laser = LevelBase4.smallBallLaser.gameObject.transform;
+        LevelBase4.smallTarget.gameObject.transform.position = laser.position + laser.forward * 3;
+        LevelBase4.smallTarget.gameObject.transform.rotation = laser.rotation;
+        Play.Frames(1);
+        Assert.Same(LevelBase4.smallTarget, LevelBase4.smallBallLaser.laserHit);
+        Assert.True(LevelBase.quests["OpenBridge"]);
+    }
+
+    [Fact]
     public void Level5_PressOn_machine3Zoom_GoesTo_camMachine3()
     {
         Play.Start(5);
