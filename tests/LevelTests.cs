@@ -386,6 +386,14 @@ public class LevelTests
     }
 
     [Fact]
+    public void Level58_MoverPlacedOnItsCellIsPressedAndDraggedToTheNext()
+    {
+        Play.Start(58);
+        Play.Press(LevelBase58.moverEasy1, 300, 0);
+        Assert.Equal(LevelBase58.empEasy2.gameObject.transform.position, LevelBase58.moverEasy1.gameObject.transform.position);
+    }
+
+    [Fact]
     public void Level61_BoardTiltedAlongTheWindingWayRollsTheTriangleToItsEnd()
     {
         Play.Start(61);
