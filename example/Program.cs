@@ -84,9 +84,11 @@ public static class Program
         for (int i = 0; i <= 30; i++)
         {
             float a = degrees * i / 30 * Mathf.Deg2Rad;
-            Input.SetPointer(center + new Vector2(Mathf.Cos(a), Mathf.Sin(a)) * 200, i < 30);
+            Input.SetPointer(center + new Vector2(Mathf.Cos(a), Mathf.Sin(a)) * 200, true);
             frames(1);
         }
+        Input.SetPointer(Input.mousePosition, false);
+        frames(1);
     }
 
     static void print()

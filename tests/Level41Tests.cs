@@ -47,9 +47,11 @@ public static class Play
         for (int i = 0; i <= 36; i++)
         {
             float a = degrees * i / 36 * Mathf.Deg2Rad;
-            Input.SetPointer(center + new Vector2(Mathf.Cos(a), Mathf.Sin(a)) * 200, i < 36);
+            Input.SetPointer(center + new Vector2(Mathf.Cos(a), Mathf.Sin(a)) * 200, true);
             Frames(1);
         }
+        Input.SetPointer(Input.mousePosition, false);
+        Frames(1);
     }
 }
 
