@@ -243,6 +243,29 @@ public class LevelTests
     }
 
     [Fact]
+    public void Level38_FourthFloorStoneHeldOnItsPlaceStaysWhileTheOthersTurn()
+    {
+        Play.Start(38);
+        CameraControls.pushCamera(LevelBase38.camWindow4);
+        Play.Frames(200);
+        Element place = LevelBase38.p3_3;
+        float away(Element stone) => Vector3.Distance(stone.gameObject.transform.position, place.gameObject.transform.position);
+        Element held = LevelBase38.p3_eList.OrderBy(away).First();
+        Vector2 at = Camera.main.WorldToScreenPoint(place.gameObject.transform.position);
+        float last = away(held);
+        for (int i = 0; i < 90; i++)
+        {
+            Input.SetPointer(at, true);
+            Play.Frames(1);
+            Assert.True(away(held) <= last);
+            last = away(held);
+        }
+        Input.SetPointer(at, false);
+        Play.Frames(60);
+        Assert.True(away(held) > last);
+    }
+
+    [Fact]
     public void Level41_PressOn_templeLeftZoom_GoesTo_camTempleLeftZoom()
     {
         Play.Start(41);

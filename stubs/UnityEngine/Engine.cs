@@ -97,14 +97,18 @@ namespace UnityEngine
     public static class Physics
     {
         // Every active object whose box the ray passes through, the nearest first. At the same distance
-        // an empty (the scene's markers, named emp... or Empty...) lies beneath what is placed on it.
+        // an empty (the scene's markers, named emp... or Empty...) lies beneath what is placed on it, and
+        // what a level has moved lies within the still box that it was moved onto.
         public static RaycastHit[] RaycastAll(Ray ray, float maxDistance = float.PositiveInfinity, int layerMask = ~0)
         {
             var hits = new List<RaycastHit>();
             foreach (var o in Scene.objects)
                 if (o.activeInHierarchy && (layerMask & (1 << o.layer)) != 0 && o.Hit(ray, out float d) && d <= maxDistance)
                     hits.Add(new RaycastHit { transform = o.transform, distance = d, point = ray.origin + ray.direction * d });
-            return hits.OrderBy(h => h.distance).ThenBy(h => h.transform.name.StartsWith("emp") || h.transform.name.StartsWith("Empty")).ToArray();
+            // distances that differ only by rounding (under a ten-thousandth) count as the same
+            var nearest = hits.OrderBy(h => h.distance).ToList();
+            return hits.OrderBy(h => nearest.First(n => h.distance - n.distance < 1e-4f).distance).ThenBy(h => h.transform.name.StartsWith("emp") || h.transform.name.StartsWith("Empty"))
+                .ThenBy(h => h.transform.position != h.transform.gameObject.home).ToArray();
         }
 
         public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance = float.PositiveInfinity, int layerMask = ~0)

@@ -63,6 +63,7 @@ namespace UnityEngine
         public int layer;
         internal Bounds localBounds = new Bounds(Vector3.zero, Vector3.one);
         internal bool collides;  // scene objects (found by path) have a box that rays hit
+        internal Vector3 home;   // where the scene placed the object
 
         public GameObject(string name = "GameObject", params Type[] components)
         {
@@ -111,6 +112,7 @@ namespace UnityEngine
             int i = placed++;
             go.transform.localPosition = new Vector3((i % 50) * 2 - 49, (i / 50) * 2, 10);
             if (parent != null) go.transform.SetParent(parent.transform, true);
+            go.home = go.transform.position;
             return go;
         }
 
