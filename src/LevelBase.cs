@@ -111,9 +111,11 @@ public class LevelBase : MonoBehaviour
         return e.stamped;
     }
 
+    // Ends the element's stamp and its move: it stays where it is.
     public static void unstamp(Element e)
     {
         e.stamped = false;
+        e.animating = false;
     }
 
     public static bool isAnimating(Element e)
@@ -259,16 +261,18 @@ public class LevelBase : MonoBehaviour
 
     // TIMERS (a timer holds the time it was started at, or -1 while it is not running)
 
+    // Starts the timer unless it is running already: a running timer keeps its start.
     public static void stampTimer(ref float timer)
     {
-        timer = LevelTime.time;
+        if (timer < 0) timer = LevelTime.time;
     }
 
-    // True once the timer has run for the duration; then it stops, unless keepRunning.
-    public static bool waitForTimer(ref float timer, float duration = 1, bool keepRunning = false)
+    // True once the timer has run for the duration; then it stops. The third argument, which some
+    // levels pass, changes nothing: no level wants a timer that fires on every frame.
+    public static bool waitForTimer(ref float timer, float duration = 1, bool _ = false)
     {
         if (timer < 0 || LevelTime.time - timer < duration) return false;
-        if (!keepRunning) timer = -1;
+        timer = -1;
         return true;
     }
 

@@ -85,18 +85,18 @@ public class CoreTests
     }
 
     [Fact]
-    public void TimerFiresOnceAfterItsDuration()
+    public void TimerStartsOnceAndFiresOnceAfterItsDuration()
     {
         LevelTime.time = 10;
         float timer = -1;
         Assert.False(LevelBase.waitForTimer(ref timer, 1));
         LevelBase.stampTimer(ref timer);
         LevelTime.time = 10.5f;
+        LevelBase.stampTimer(ref timer);
         Assert.False(LevelBase.waitForTimer(ref timer, 1));
         LevelTime.time = 11;
         Assert.True(LevelBase.waitForTimer(ref timer, 1, true));
-        Assert.True(LevelBase.waitForTimer(ref timer, 1));
-        Assert.False(LevelBase.waitForTimer(ref timer, 1));
+        Assert.False(LevelBase.waitForTimer(ref timer, 1, true));
     }
 
     [Fact]

@@ -20,19 +20,20 @@ public static class Play
         for (int i = 0; i < n; i++) Host.Frame(1 / 30f);
     }
 
-    // Presses on an element, drags by (dx, dy) pixels, releases.
-    public static void Press(Element e, float dx = 0, float dy = 0)
+    // Presses on an element, drags by (dx, dy) pixels, holds there for some seconds, releases.
+    public static void Press(Element e, float dx = 0, float dy = 0, float hold = 0)
     {
-        Press(Camera.main.WorldToScreenPoint(e.gameObject.transform.position), dx, dy);
+        Press(Camera.main.WorldToScreenPoint(e.gameObject.transform.position), dx, dy, hold);
     }
 
-    public static void Press(Vector2 from, float dx = 0, float dy = 0)
+    public static void Press(Vector2 from, float dx = 0, float dy = 0, float hold = 0)
     {
         for (int i = 0; i <= 10; i++)
         {
             Input.SetPointer(from + new Vector2(dx, dy) * (i / 10f), true);
             Frames(1);
         }
+        Frames((int)(hold * 30));
         Input.SetPointer(from + new Vector2(dx, dy), false);
         Frames(1);
     }

@@ -153,6 +153,16 @@ public class LevelTests
     }
 
     [Fact]
+    public void Level25_MiddlePyramidLevelHeldAt004ForTwoSecondsOpensTheNoteLid()
+    {
+        Play.Start(25);
+        Play.Press(LevelBase25.columnFloorRotate3, 270, 0);
+        Play.Press(LevelBase25.columnFloorRotate4, -270, 0);
+        Play.Press(LevelBase25.columnFloorRotate2, 497, 0, 3);
+        Assert.True(LevelBase.wasStamped(LevelBase25.note3Lid));
+    }
+
+    [Fact]
     public void Level26_PressOn_doorLeftZoom_GoesTo_camDoorLeft()
     {
         Play.Start(26);
@@ -336,6 +346,19 @@ public class LevelTests
     }
 
     [Fact]
+    public void Level52_ReleasedColumnStaysWhereItWasWhileAnotherIsTurned()
+    {
+        Play.Start(52);
+        CameraControls.pushCamera(LevelBase52.camColumn);
+        Play.Frames(90);
+        Play.Press(LevelBase52.column4, 0, 100, 1);
+        Play.Frames(30);
+        Assert.Equal(0.75f, LevelBase52.column4.current, 3);
+        Play.Press(LevelBase52.column1, 0, 100, 2);
+        Assert.Equal(0.75f, LevelBase52.column4.current, 3);
+    }
+
+    [Fact]
     public void Level54_PivotsTurnedToLeadTheMoverThroughOpenTheKeyDoor()
     {
         Play.Start(54);
@@ -471,6 +494,20 @@ public class LevelTests
         Play.Start(71);
         Play.Press(LevelBase71.elevatorLeftZoom);
         Assert.Same(LevelBase71.camElevatorLeft, CameraControls.getCurrentCamera());
+    }
+
+    [Fact]
+    public void Level71_DialledCodeIsCheckedOnceAndOpensItsDoor()
+    {
+        Play.Start(71);
+        Play.Press(LevelBase71.elevatorDownZoom);
+        Play.Frames(60);
+        foreach (float degrees in new[] { 60, 5.4f, 60, -6.1f })
+        {
+            Play.Turn(LevelBase71.elevatorDownZoom, degrees);
+            Play.Frames(60);
+        }
+        Assert.True(LevelBase.wasStamped(LevelBase71.elevator1HiderDoor));
     }
 
     static readonly int[] scripts = { 4, 5, 7, 8, 9, 10, 11, 13, 14, 17, 20, 22, 25, 26, 30, 31, 33, 34, 35, 38, 41, 42, 45, 47, 50, 51, 52, 54, 55, 57, 58, 61, 63, 64, 71, 81, 82 };
