@@ -678,6 +678,7 @@ public class Level22 : LevelBase22
 				Level22.pParticlesWaterfal[0].Play();
 				Level22.pParticlesWaterfal[1].Play();
 				Level22.pParticlesWaterfalDown[0].Play();
+				Level22.pParticlesWaterfalDown[1].Play();
 				Level22.foam1.SetActive(true);
 				Level22.foam2.SetActive(true);
 				Level22.foam3.SetActive(true);
