@@ -735,7 +735,7 @@ public class Level25 : LevelBase25
                     if (pieceCheckTwo)
                     {
                         pieceCheckTwo = false;
-                        solveQuest("UseGravityMachine2Piece");
+                        solveQuest("UseGravitymachine2Piece");
                     }
                     for (int i = 0; i < cellinngDoorList.Length; i++)
                     {
