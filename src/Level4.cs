@@ -517,12 +517,12 @@ class Level4 : LevelBase4 {
 
 
         // On success, the box action camera plays, the box stamp runs, piece three becomes
-        // takeable, and levers one to four are locked.
+        // takeable, and all five levers are locked.
         if(checkLever) {
             CameraControls.showActionCamera(LevelBase4.camActionBox, 2f, 0, 0.5f);
             stampNow(LevelBase4.box, 1f, 1f);
 
-            LevelBase4.leverOne.usable = LevelBase4.leverTwo.usable = LevelBase4.leverThree.usable = LevelBase4.leverFour.usable = false; 
+            LevelBase4.leverOne.usable = LevelBase4.leverTwo.usable = LevelBase4.leverThree.usable = LevelBase4.leverFour.usable = LevelBase4.leverFive.usable = false; 
             LevelBase4.item_puzzlePieceThree.usable = true;
 
         }
