@@ -160,7 +160,7 @@ public class Level41 : LevelBase41 {
           templeZoom.usable = true;
         }
 
-        handleLeft.usable = false;
+        handleRight.usable = false;
         handleRightZoom.usable = false;
       }
 
