@@ -948,7 +948,7 @@ public class Level47 : LevelBase47
 				LevelBase.moveTowardsHotspot(LevelBase47.bellLevel4, LevelBase.pickHotspot(LevelBase47.bellLevel4, Level47.bellHotspots), LevelTime.deltaTime * 0.2f);
 				LevelBase.moveTowardsHotspot(LevelBase47.bellLevel4Mover, Level47.bellHandleHotspots[1], LevelTime.deltaTime);
 			}
-			if (!LevelBase47.ballsBell.usable && LevelBase.selectedHotspot(LevelBase47.bellLevel1, Level47.bellHotspots) == LevelBase.selectedHotspot(LevelBase47.bellLevel2, Level47.bellHotspots) && LevelBase.selectedHotspot(LevelBase47.bellLevel2, Level47.bellHotspots) == LevelBase.selectedHotspot(LevelBase47.bellLevel3, Level47.bellHotspots) && LevelBase.selectedHotspot(LevelBase47.bellLevel3, Level47.bellHotspots) == LevelBase.selectedHotspot(LevelBase47.bellLevel4, Level47.bellHotspots))
+			if (!LevelBase47.ballsBell.usable && !LevelBase.wasStamped(LevelBase47.snowBell5) && LevelBase.selectedHotspot(LevelBase47.bellLevel1, Level47.bellHotspots) == LevelBase.selectedHotspot(LevelBase47.bellLevel2, Level47.bellHotspots) && LevelBase.selectedHotspot(LevelBase47.bellLevel2, Level47.bellHotspots) == LevelBase.selectedHotspot(LevelBase47.bellLevel3, Level47.bellHotspots) && LevelBase.selectedHotspot(LevelBase47.bellLevel3, Level47.bellHotspots) == LevelBase.selectedHotspot(LevelBase47.bellLevel4, Level47.bellHotspots))
 			{
 				Level47.pParticlesSnowDrop.Play();
 				LevelBase.stampNow(LevelBase47.ropeBell, 0.6f, 0f, false);
