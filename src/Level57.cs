@@ -42,6 +42,8 @@ public class Level57 : LevelBase57
     {
         lastFrameLens1Texture = reader.ReadInt32();
         lastFrameLens2Texture = reader.ReadInt32();
+        tele1LensRenderer.material.mainTexture = textures[lastFrameLens1Texture];
+        tele2LensRenderer.material.mainTexture = textures[lastFrameLens2Texture];
         adjacencyPuzzle1.load(reader);
         adjacencyPuzzleObs1.load(reader);
         adjacencyPuzzleObs2.load(reader);

@@ -415,6 +415,18 @@ public class LevelTests
     }
 
     [Fact]
+    public void Level57_TelescopeTurnedUpShowsTheUpperViewAgainWhenTheLevelResumes()
+    {
+        Play.Start(57);
+        Play.Press(LevelBase57.tele1HandlePull, 500, 0);
+        Play.Frames(60);
+        GameEngine.start(57);
+        Play.Frames(2);
+        var upperView = LevelBase57.camTele2ViewUp.gameObject.GetComponent<Camera>().targetTexture;
+        Assert.Same(upperView, LevelBase57.tele1Lens.gameObject.GetComponent<Renderer>().material.mainTexture);
+    }
+
+    [Fact]
     public void Level58_MirrorMovedCellByCellIntoTheBeamsWayLeadsTheLaserToItsEndAndOpensTheDoor()
     {
         Play.Start(58);
