@@ -379,7 +379,7 @@ public class Level58 : LevelBase58 {
 			    CameraControls.pushCamera(camSecretNote, null, 2.0f);
 		    }
 
-		    if (column3Zoom.focused) {
+		    if (column3Zoom.focused && explode1.current <= 0.1f) {
 			    CameraControls.pushCamera(camLaser3Column, null, 2.1f);
 			}
 			
