@@ -43,6 +43,7 @@ public class Level63 : LevelBase63 {
         camFork.cameraType = CameraType.LookX50;
         woodScale = 1f;
         boboScale = 1f;
+        newPlaneScale = 0f;
         counter = 0f;
         timeCounter = 0f;
         overlayFadeTarget = 0f;
@@ -392,11 +393,12 @@ public class Level63 : LevelBase63 {
                 RenderSettings.fogColor = Color.Lerp(new Color(0.533f, 0.906f, 0.992f), new Color(0.18f, 0.2f, 0.22f), timeCounter);
                 RenderSettings.skybox.SetColor("_Tint", Color.Lerp(new Color(0.533f, 0.906f, 0.992f), new Color(0.18f, 0.2f, 0.22f), timeCounter));
             }
-            if (woodScale < 100f && woodCheck && LevelBase63.wood17.visible)
+            if (woodScale > 0f && woodCheck && LevelBase63.wood17.visible) {
             for (int j = 0; j < woodList.Length; j++) {
                     woodList[j].gameObject.transform.localScale = woodList[j].originalLocalScale * woodScale;
-                    woodScale -= 0.1f * LevelTime.deltaTime;
                 }
+                woodScale -= 0.1f * LevelTime.deltaTime;
+            }
             if (wasStamped(wood1) && !isAnimating(wood1) && wood17.visible)
             for (int j = 0; j < woodList.Length; j++) {
                     woodList[j].visible = false;
@@ -437,7 +439,7 @@ public class Level63 : LevelBase63 {
                 doorEntrance.usable = false;
             if (!note4.visible && !doorEntrance.usable)
                 doorEntrance.usable = true;
-            if (!note3.visible)
+            if (!note3.visible && !boboCheck)
                 breakGuy.usable = true;
             if (doorEntrance.commited > 0.7f) {
                 stampNow(doorEntrance, 1f);

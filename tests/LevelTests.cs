@@ -474,6 +474,17 @@ public class LevelTests
     }
 
     [Fact]
+    public void Level63_WallBrokenBySevenBlowsCollapsesOnceAndTakesNoMore()
+    {
+        Play.Start(63);
+        Play.Press(LevelBase63.startZoom);
+        Play.Press(LevelBase63.noeGuy);
+        for (int i = 0; i < 7; i++) Play.Press(LevelBase63.breakGuy);
+        Play.Frames(2);
+        Assert.False(LevelBase63.breakGuy.usable);
+    }
+
+    [Fact]
     public void Level64_ButtonsMoveTheShapesOntoTheDotsAndTheDoorOpens()
     {
         Play.Start(64);
