@@ -407,7 +407,7 @@ public class Level8 : LevelBase8 {
 				stampNow (portalCover, 1f, 0f);
 				item_shelfKey.gameObject.transform.position = portalCoverKeyhole.gameObject.transform.position;
 				item_shelfKey.gameObject.transform.rotation = portalCoverKeyhole.gameObject.transform.rotation;
-				item_shelfKey.gameObject.transform.localScale = shelfKeyhole.gameObject.transform.localScale;
+				item_shelfKey.gameObject.transform.localScale = portalCoverKeyhole.gameObject.transform.localScale;
 				item_shelfKey.visible = true;
 				item_shelfKey.usable = true;
 				portalZoom.usable = true;
