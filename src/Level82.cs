@@ -938,7 +938,10 @@ public class Level82:LevelBase82
 					if (bridgeDictionary.ContainsKey(hotspotIndex) && !isAnimating(bridgeDictionary[hotspotIndex]))
 					{
 						stampNow(bridgeDictionary[hotspotIndex]);
-						extendedBridges.Add(bridgeDictionary[hotspotIndex]);
+						if (!extendedBridges.Contains(bridgeDictionary[hotspotIndex]))
+						{
+							extendedBridges.Add(bridgeDictionary[hotspotIndex]);
+						}
 					}
 				}
 				else
