@@ -92,11 +92,11 @@ public class Level81 : LevelBase81
         {
             if (paths == null)
             {
-                writer.Write((int)-1);
+                writer.Write(-1);
             }
             else
             {
-                writer.Write((int)paths.Length);
+                writer.Write(paths.Length);
                 for (int i = 0; i < paths.Length; i++)
                 {
                     for (int j = 0; j < paths[i].Length; j++)
@@ -111,18 +111,18 @@ public class Level81 : LevelBase81
             }
             else
             {
-                writer.Write((int)btnSolution.Length);
+                writer.Write(btnSolution.Length);
                 for (int i = 0; i < btnSolution.Length; i++)
                 {
-                    writer.Write((int)btnSolution[i]);
+                    writer.Write(btnSolution[i]);
                 }
             }
-            writer.Write((int)currentPath);
-            writer.Write((int)currentPoint);
-            writer.Write((bool)isMoving);
-            writer.Write((bool)isMovingBack);
-            writer.Write((bool)ballRotating);
-            writer.Write((bool)solved);
+            writer.Write(currentPath);
+            writer.Write(currentPoint);
+            writer.Write(isMoving);
+            writer.Write(isMovingBack);
+            writer.Write(ballRotating);
+            writer.Write(solved);
         }
     }
 
@@ -176,9 +176,9 @@ public class Level81 : LevelBase81
 	
 	public static void save(BinaryWriter writer)
 	{
-		writer.Write((float)p1YTilt);
-		writer.Write((float)p2YTilt);
-		writer.Write((float)p3YTilt);
+		writer.Write(p1YTilt);
+		writer.Write(p2YTilt);
+		writer.Write(p3YTilt);
 
 		cube1.save(writer);
 		cube2.save(writer);
@@ -190,7 +190,7 @@ public class Level81 : LevelBase81
         }
         else
         {
-            writer.Write((int)cube1RotationPoints.Length);
+            writer.Write(cube1RotationPoints.Length);
 
             for (int i = 0; i < cube1RotationPoints.Length; i++)
             {
@@ -204,7 +204,7 @@ public class Level81 : LevelBase81
         }
         else
         {
-            writer.Write((int)cube2RotationPoints.Length);
+            writer.Write(cube2RotationPoints.Length);
 
             for (int i = 0; i < cube2RotationPoints.Length; i++)
             {
@@ -218,7 +218,7 @@ public class Level81 : LevelBase81
         }
         else
         {
-            writer.Write((int)cube3RotationPoints.Length);
+            writer.Write(cube3RotationPoints.Length);
 
             for (int i = 0; i < cube3RotationPoints.Length; i++)
             {
@@ -226,13 +226,13 @@ public class Level81 : LevelBase81
             }
         }
 
-		writer.Write((bool)empP1Animating);
-		writer.Write((bool)empP2Animating);
-		writer.Write((bool)empP3Animating);
-		writer.Write((float)textureOffsetSpeed);
-		writer.Write((float)textureOffset);
-		writer.Write((bool)hintCheck);
-		writer.Write((float)fuseCurrent);
+		writer.Write(empP1Animating);
+		writer.Write(empP2Animating);
+		writer.Write(empP3Animating);
+		writer.Write(textureOffsetSpeed);
+		writer.Write(textureOffset);
+		writer.Write(hintCheck);
+		writer.Write(fuseCurrent);
 	}
 
     enum Items
