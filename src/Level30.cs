@@ -298,8 +298,7 @@ public class Level30 : LevelBase30
 
             //fixing value range
             bool axis = (Mathf.Abs(CameraControls.difference.x) > Mathf.Abs(CameraControls.difference.y));
-            float amount = (axis ? CameraControls.difference.x : CameraControls.difference.y) * 0.01F;
-            amount = Mathf.Clamp((axis ? CameraControls.difference.x : CameraControls.difference.y), -0.2f, 0.2f);
+            float amount = Mathf.Clamp((axis ? CameraControls.difference.x : CameraControls.difference.y), -0.2f, 0.2f);
 
 
             //rotation
